@@ -1,0 +1,58 @@
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Numerics;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using Windows.Graphics.Effects;
+    using Microsoft.Graphics.Canvas.Effects;
+    using WinRT.Interop;
+    /// <summary>
+    /// ABI-side marshaling helpers for SpotSpecularEffect, hidden from editor completion. Every
+    /// conversion uses the interface ID returned by InterfaceGuids.SpotSpecularEffectIid.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SpotSpecularEffect
+    {
+        /// <summary>
+        /// Returns null for a null effect, and GetAbi then yields IntPtr.Zero. A non-null result
+        /// must be released with DisposeMarshaler.
+        /// </summary>
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect obj) => obj is not null
+            ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceGuids.SpotSpecularEffectIid()), true)
+            : null;
+        /// <summary>
+        /// Passes null straight to the library, unlike CreateMarshaler, so null handling depends on
+        /// MarshalInspectable rather than on a check here.
+        /// </summary>
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceGuids.SpotSpecularEffectIid()), true);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null
+            ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value)
+            : IntPtr.Zero;
+        public static global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect.FromAbi(thisPtr);
+        /// <summary>
+        /// Detach hands the reference to the caller, who must release it with DisposeAbi. Null maps
+        /// to IntPtr.Zero and allocates nothing.
+        /// </summary>
+        public static IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect obj) => obj is not null
+            ? CreateMarshaler2(obj).Detach()
+            : IntPtr.Zero;
+        /// <summary>
+        /// Each element goes through CreateMarshaler2. The result must be released with
+        /// DisposeMarshalerArray, not element by element.
+        /// </summary>
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.FromAbiArray(box, FromAbi);
+        /// <summary>
+        /// Every element pointer is detached through FromManaged, so null elements become zero
+        /// entries. Release the block with DisposeAbiArray.
+        /// </summary>
+        public static (int length, IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
