@@ -3,9 +3,11 @@ using AlnoNia.Services;
 using AlnoNia.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.LifecycleEvents;
+#if WINDOWS
 using Microsoft.UI;
 using Microsoft.UI.Windowing;
 using WinRT.Interop;
+#endif
 using System.Threading.Tasks;
 
 namespace AlnoNia;
@@ -37,6 +39,7 @@ public static class MauiProgram
         builder.Services.AddTransient<SettingsPage>();
         builder.Services.AddTransient<LogPage>();
 
+#if WINDOWS
         builder.ConfigureLifecycleEvents(events => {
             events.AddWindows(windowsLifecycleBuilder =>
             {
@@ -90,6 +93,8 @@ public static class MauiProgram
                 });
             });
         });
+
+#endif
 
         return builder.Build();
     }

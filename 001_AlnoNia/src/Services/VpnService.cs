@@ -23,6 +23,11 @@ namespace AlnoNia.Services
         private TaskCompletionSource<bool> _connectionTcs;
         private readonly string EncryptionKey = "REPLACE_WITH_ENCRYPTION_KEY";
 
+        // Where the app finds its outside parts; environment variables point them elsewhere.
+        public static string ConfigHost => Environment.GetEnvironmentVariable("ALNONIA_CONFIG_HOST") ?? "https://config-host.example";
+        public static string OpenVpnPath => Environment.GetEnvironmentVariable("ALNONIA_OPENVPN_PATH") ?? @"C:\Program Files\OpenVPN\bin\openvpn.exe";
+        public static string PingTarget => Environment.GetEnvironmentVariable("ALNONIA_PING_TARGET") ?? "8.8.8.8";
+
         public VpnService()
         {
             _httpClient = new HttpClient();
@@ -138,7 +143,7 @@ namespace AlnoNia.Services
         {
             try
             {
-                string serverListUrl = "https://config-host.example/ovpn_files/server_list.txt";
+                string serverListUrl = $"{ConfigHost}/ovpn_files/server_list.txt";
                 var response = await _httpClient.GetStringAsync(serverListUrl);
                 
                 var servers = response.Split('\n', StringSplitOptions.RemoveEmptyEntries)
@@ -498,8 +503,7 @@ namespace AlnoNia.Services
                             
                             if (availableServers.Any())
                             {
-                                int number = availableServers.IndexOf(availableServers.First()) + 1;
-                                _selectedServer = new ServerItem(savedServerName, number);
+                                _selectedServer = availableServers.First();
                             }
                         }
                     }
@@ -523,7 +527,7 @@ namespace AlnoNia.Services
                     StartInfo = new ProcessStartInfo
                     {
                         FileName = "ping",
-                        Arguments = "-n 1 8.8.8.8",
+                        Arguments = $"-n 1 {PingTarget}",
                         RedirectStandardOutput = true,
                         UseShellExecute = false,
                         CreateNoWindow = true
@@ -552,7 +556,7 @@ namespace AlnoNia.Services
         {
             string serverPath = _selectedServer?.ServerName ?? "default_server";
             string modeFolder = CurrentMode == "voice_chat" ? "" : "OpenWep/";
-            return $"https://config-host.example/ovpn_files/{modeFolder}{serverPath}.txt";
+            return $"{ConfigHost}/ovpn_files/{modeFolder}{serverPath}.txt";
         }
 
         private async Task<string> DownloadConfig(string url)
@@ -579,7 +583,7 @@ namespace AlnoNia.Services
         {
             try
             {
-                string credsUrl = "https://config-host.example/ovpn_files/credentials.json";
+                string credsUrl = $"{ConfigHost}/ovpn_files/credentials.json";
                 var response = await _httpClient.GetStringAsync(credsUrl);
                 var credentials = JsonConvert.DeserializeObject<Dictionary<string, string>>(response);
                 return (credentials["username"], credentials["password"]);
@@ -608,7 +612,7 @@ namespace AlnoNia.Services
         {
             try
             {
-                string openVpnPath = @"C:\Program Files\OpenVPN\bin\openvpn.exe";
+                string openVpnPath = OpenVpnPath;
                 _vpnProcess = new Process
                 {
                     StartInfo = new ProcessStartInfo
@@ -677,7 +681,7 @@ namespace AlnoNia.Services
         {
             try
             {
-                string versionUrl = "https://config-host.example/ovpn_files/version.txt";
+                string versionUrl = $"{ConfigHost}/ovpn_files/version.txt";
                 string latestVersion = await _httpClient.GetStringAsync(versionUrl);
                 string currentVersion = AppInfo.VersionString;
 

@@ -50,8 +50,7 @@ namespace AlnoNia.Views
                 if (answer)
                 {
                     App.TranslationService.SetLanguage(newLanguage);
-                    // Preferences are saved through VpnService even for a language change, so the
-                    // new language persists across the restart.
+                    // SetLanguage saves the language itself, so it persists across the restart.
                     await App.VpnService.SavePreferences();
                     await RestartApp();
                 }

@@ -31,7 +31,7 @@ namespace Microsoft.Graphics.Canvas
         /// CompareExchange lets racing threads each build a wrapper but only the first is
         /// published; the loser's instance is dropped and every caller returns the stored one.
         /// </summary>
-        private global::System.IDisposable Make__lazy_global__System_IDisposable() { _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
+        private global::System.IDisposable Make__lazy_global__System_IDisposable() { _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
         /// <summary>
         /// A zero pointer maps to a null wrapper rather than a failed marshal.
         /// </summary>

@@ -38,7 +38,7 @@ namespace Microsoft.Graphics.Canvas
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmapStatics;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private global::System.IDisposable Make__lazy_global__System_IDisposable() { _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
+        private global::System.IDisposable Make__lazy_global__System_IDisposable() { _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap() { _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmapMethods.IID), null); return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap; }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap();
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi() { _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpiMethods.IID), null); return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi; }
@@ -122,14 +122,14 @@ namespace Microsoft.Graphics.Canvas
         /// Bounds depend on the resource creator passed in, so the same bitmap can measure
         /// differently per creator.
         /// </summary>
-        public Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.GetBounds(_objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, resourceCreator);
-        Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => GetBounds(resourceCreator);
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.GetBounds(_objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => GetBounds(resourceCreator);
         /// <summary>
         /// The transform overload returns the bounds after applying the matrix to the image.
         /// </summary>
-        public Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.GetBounds(_objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, resourceCreator, transform);
-        Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => GetBounds(resourceCreator, transform);
-        public Windows.Foundation.Size Size => global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmapMethods.get_Size(_objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap);
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.GetBounds(_objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, resourceCreator, transform);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => GetBounds(resourceCreator, transform);
+        public global::Windows.Foundation.Size Size => global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmapMethods.get_Size(_objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmap);
         /// <summary>
         /// Virtual so a derived type can claim interfaces it implements itself; a true result stops
         /// the query from reaching the native object.

@@ -35,7 +35,7 @@ namespace Microsoft.Graphics.Canvas
             // CompareExchange publishes the wrapper only if the field is still null. When two
             // threads race, both may build one, but only the first is kept and every caller reads
             // back that stored instance.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             // Reads the field again rather than returning the local candidate, so a thread that
             // lost the race still gets the winner.
             return this._lazy_global__System_IDisposable;
@@ -208,7 +208,7 @@ namespace Microsoft.Graphics.Canvas
         private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             // First-writer-wins lazy creation, so concurrent callers share one disposable view.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return this._lazy_global__System_IDisposable;
         }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Graphics.Canvas
         /// The source rectangle selects the part of the image to draw, which is then scaled into
         /// the destination. Opacity and interpolation are passed through unchanged.
         /// </summary>
-        public void DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawImage(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, image, destinationRectangle, sourceRectangle, opacity, interpolation);
+        public void DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawImage(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, image, destinationRectangle, sourceRectangle, opacity, interpolation);
 
         public void DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Windows.UI.Color color, float strokeWidth) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawLine(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, point0, point1, color, strokeWidth);
 
@@ -311,7 +311,7 @@ namespace Microsoft.Graphics.Canvas
 
         public void FillRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.FillRectangle(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, x, y, w, h, brush);
 
-        public void DrawRoundedRectangle(Windows.Foundation.Rect rect, float radiusX, float radiusY, Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawRoundedRectangle(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, rect, radiusX, radiusY, brush, strokeWidth, strokeStyle);
+        public void DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawRoundedRectangle(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, rect, radiusX, radiusY, brush, strokeWidth, strokeStyle);
 
         public void FillRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.FillRoundedRectangle(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, x, y, w, h, radiusX, radiusY, brush);
 
@@ -325,7 +325,7 @@ namespace Microsoft.Graphics.Canvas
 
         public void DrawTextLayout(Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, global::System.Numerics.Vector2 point, Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawTextLayout(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, textLayout, point, brush);
 
-        public void DrawTextLayout(Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, float x, float y, Windows.UI.Color color) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawTextLayout(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, textLayout, x, y, color);
+        public void DrawTextLayout(Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, float x, float y, global::Windows.UI.Color color) => global::ABI.Microsoft.Graphics.Canvas.ICanvasDrawingSessionMethods.DrawTextLayout(_objRef_global__Microsoft_Graphics_Canvas_ICanvasDrawingSession, textLayout, x, y, color);
 
         /// <summary>
         /// Returns the active layer object from the native session; the opacity and clip are

@@ -20,6 +20,8 @@ namespace ABI.Microsoft.Graphics.Canvas
         /// interface.
         /// </summary>
         unsafe static nint AbiToProjectionVftablePtr;
+        public static global::System.Guid IID => ICanvasImageMethods.IID;
+        public static global::System.Guid InterfaceIID => ICanvasImageMethods.IID;
         global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
         {
             // The reference is looked up by the projected interface type handle, not by this ABI

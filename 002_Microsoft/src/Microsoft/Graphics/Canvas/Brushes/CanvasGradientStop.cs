@@ -96,7 +96,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         {
             // Only the first wrapper built is published. Threads that race all return the same
             // stored IDisposable view.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, ((global::System.IDisposable) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
             return _lazy_global__System_IDisposable;
         }
         /// <summary>
@@ -317,6 +317,26 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 // failure here throws from the static initializer of _instance, on first use of
                 // the factory.
                 _obj = global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush>.As(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrushFactoryMethods.IID);
+            }
+
+            public unsafe global::System.IntPtr CreateWithImage(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.ICanvasImage image)
+            {
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                global::WinRT.ObjectReferenceValue __image = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator, global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorMethods.IID);
+                    __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image, global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__resourceCreator), global::WinRT.MarshalInspectable<object>.GetAbi(__image), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+                }
             }
 
             /// <summary>

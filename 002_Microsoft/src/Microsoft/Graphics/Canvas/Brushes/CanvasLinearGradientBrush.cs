@@ -17,7 +17,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         /// <param name="resourceCreator">The resource creator that this brush is associated with.</param>
         /// <param name="gradientStops">An array of gradient stops that defines the brush's color at each point in the transition.</param>
         /// <returns>A new instance of the Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush object.</returns>
-        public CanvasLinearGradientBrush(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.CanvasGradientStop[] gradientStops)
+        public CanvasLinearGradientBrush(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
         {
             // The factory hands back a raw pointer that carries its own reference. Wrapping it
             // must happen before that reference is released.
@@ -161,7 +161,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         {
             // The shared brush interface is queried once on first use. If a race produces a second
             // query result, it is discarded in favour of the first one stored.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(in global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush => ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush ?? Make___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush();
@@ -195,6 +195,24 @@ namespace Microsoft.Graphics.Canvas.Brushes
             /// Built once per process by the static initializer and shared by every constructor
             /// call.
             /// </summary>
+            public unsafe global::System.IntPtr CreateWithStops(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
+            {
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                global::System.IntPtr __retval = default;
+                fixed (global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop* __gradientStops = gradientStops)
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator, global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorMethods.IID);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop*, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__resourceCreator), gradientStops?.Length ?? 0, __gradientStops, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+            }
+
             private static _ICanvasLinearGradientBrushFactory _instance = new();
             internal static _ICanvasLinearGradientBrushFactory Instance => _instance;
         }

@@ -17,7 +17,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         /// <param name="resourceCreator">The resource creator that this brush is associated with.</param>
         /// <param name="gradientStops">An array of gradient stops that defines the brush's color at each point in the transition.</param>
         /// <returns>A new instance of the Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush object.</returns>
-        public CanvasRadialGradientBrush(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.CanvasGradientStop[] gradientStops)
+        public CanvasRadialGradientBrush(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
         {
             // The factory returns a raw pointer that owns one reference. It must be wrapped before
             // that reference is given up.
@@ -167,7 +167,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         {
             // The brush interface is queried at most once per winning race and cached for later
             // Device, Opacity and Transform calls.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(in global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush => ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush ?? Make___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasBrush();
@@ -200,6 +200,24 @@ namespace Microsoft.Graphics.Canvas.Brushes
             /// <summary>
             /// One shared factory per process, created by the static initializer.
             /// </summary>
+            public unsafe global::System.IntPtr CreateWithStops(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
+            {
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                global::System.IntPtr __retval = default;
+                fixed (global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop* __gradientStops = gradientStops)
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator, global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorMethods.IID);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop*, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__resourceCreator), gradientStops?.Length ?? 0, __gradientStops, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+            }
+
             private static _ICanvasRadialGradientBrushFactory _instance = new();
             internal static _ICanvasRadialGradientBrushFactory Instance => _instance;
         }

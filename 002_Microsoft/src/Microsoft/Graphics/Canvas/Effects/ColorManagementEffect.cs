@@ -41,7 +41,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // If two threads race, CompareExchange keeps whichever wrapper was stored first and
             // drops the other. Reading the field back, rather than returning the new instance,
             // makes sure every caller gets the same object.
-            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null);
+            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -67,7 +67,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         private WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage
             => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
-                    => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffect.IID), null)
+                    => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null)
                     ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
 
         private WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect

@@ -37,7 +37,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Whichever thread stores first wins. Reading the field back gives every caller the
             // same IDisposable wrapper.
-            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null);
+            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 

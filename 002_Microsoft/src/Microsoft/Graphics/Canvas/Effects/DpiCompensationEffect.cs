@@ -47,7 +47,7 @@ public sealed partial class DpiCompensationEffect : global::Microsoft.Graphics.C
                 // If threads race, each may build a candidate, but only the first one is stored.
                 // All callers then return that stored instance and the extra candidates are
                 // dropped.
-                global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
                 return _lazy_global__System_IDisposable;
             }
 

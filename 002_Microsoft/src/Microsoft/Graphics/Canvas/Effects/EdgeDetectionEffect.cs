@@ -43,7 +43,7 @@ public sealed partial class EdgeDetectionEffect : global::Microsoft.Graphics.Can
             {
                 // Concurrent first calls may each create a candidate, but CompareExchange keeps
                 // only the first. All callers return that one stored object.
-                global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
                 return _lazy_global__System_IDisposable;
             }
 

@@ -40,7 +40,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // CompareExchange only stores the new object if the field is still null. If two
             // threads race, both return the one instance that won, and the loser's object is
             // dropped unused.
-            global::System.Threading.Interlocked.CompareExchange(ref ____lazy__global__System_IDisposable, (new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ____lazy__global__System_IDisposable, ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
             return ____lazy__global__System_IDisposable;
         }
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()

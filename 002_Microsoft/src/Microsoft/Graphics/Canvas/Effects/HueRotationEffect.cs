@@ -35,7 +35,7 @@ public sealed partial class HueRotationEffect : global::Microsoft.Graphics.Canva
         // Lazy creation that is safe across threads: racing callers may each build a wrapper, but
         // CompareExchange keeps only the first one stored and every caller returns that stored
         // one.
-        global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
         return _lazy_global__System_IDisposable;
     }
 

@@ -30,7 +30,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // Racing threads may each build a wrapper, but CompareExchange stores only the first
             // one, and the return reads the field rather than the new object, so every caller gets
             // the same IDisposable and the losing wrapper is simply dropped.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner) ?? ((global::WinRT.IWinRTObject) this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner) ?? ((global::WinRT.IWinRTObject) this).NativeObject), null);
             return _lazy_global__System_IDisposable!;
         }
 
@@ -270,7 +270,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // Racing threads may each build a wrapper, but CompareExchange stores only the first
             // one, and the return reads the field rather than the new object, so every caller gets
             // the same IDisposable and the losing wrapper is simply dropped.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner) ?? ((global::WinRT.IWinRTObject) this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner) ?? ((global::WinRT.IWinRTObject) this).NativeObject), null);
             return _lazy_global__System_IDisposable!;
         }
 

@@ -45,7 +45,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Dispose goes through a single-interface wrapper over the inner reference; when two
             // threads race, only the first wrapper is kept and both dispose through it.
-            return global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (System.IDisposable)new WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable!;
+            return global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable!;
         }
 
         /// <summary>

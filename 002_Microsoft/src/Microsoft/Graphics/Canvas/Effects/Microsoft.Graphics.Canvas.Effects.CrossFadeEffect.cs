@@ -29,7 +29,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // CompareExchange installs the wrapper only if the field is still null. If two threads
             // race, both build a wrapper, but only the first is kept and both return that one, so
             // callers always share one IDisposable view.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 

@@ -29,7 +29,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // Two threads may race here and each build a wrapper. CompareExchange keeps only the
             // first one stored and drops the other. The method returns the field, not its local
             // object, so every caller ends up using one shared instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         
@@ -68,7 +68,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // The IGraphicsEffect reference is set up lazily in the same way; it serves only the
             // Name property.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.InterfaceIIDs.IID_IGraphicsEffect), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }
         
@@ -331,7 +331,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Racing threads may each build a wrapper, but only the first one stored is kept and
             // returned to every caller.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         
@@ -367,7 +367,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // The IGraphicsEffect reference is set up lazily with the same first-wins rule; it
             // serves only Name.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.InterfaceIIDs.IID_IGraphicsEffect), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }
         

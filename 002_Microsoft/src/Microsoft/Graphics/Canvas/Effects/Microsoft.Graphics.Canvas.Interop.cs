@@ -18,7 +18,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// object. When _inner is null, the object reference comes from NativeObject instead.
         /// </summary>
         private System.IDisposable Make__lazy_global__System_IDisposable() =>
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable;
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable;
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         /// <summary>
@@ -368,7 +368,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// object. When _inner is null, the object reference comes from NativeObject instead.
         /// </summary>
         private System.IDisposable Make__lazy_global__System_IDisposable() =>
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable;
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null) ?? _lazy_global__System_IDisposable;
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         /// <summary>

@@ -31,7 +31,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // same IDisposable instance.
             global::System.Threading.Interlocked.CompareExchange(
                 ref this._lazy_global__System_IDisposable,
-                new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
+                (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
                 null);
             // Reads the field back instead of returning the new object, because this thread's
             // object may have lost the race.
@@ -197,7 +197,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             global::System.Threading.Interlocked.CompareExchange(
                 ref this.___objRef_global__Windows_Graphics_Effects_IGraphicsEffect,
-                ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffect.IID),
+                ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID),
                 null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }

@@ -30,7 +30,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // so Dispose always goes through a single shared instance.
             global::System.Threading.Interlocked.CompareExchange(
                 ref this._lazy_global__System_IDisposable,
-                new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
+                (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
                 null);
             // Returns the field rather than the local object, because another thread may have
             // published first.
@@ -190,7 +190,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             global::System.Threading.Interlocked.CompareExchange(
                 ref this.___objRef_global__Windows_Graphics_Effects_IGraphicsEffect,
-                ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffect.IID),
+                ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID),
                 null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }

@@ -37,7 +37,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // Passing null as the comparand stores the new wrapper only if none exists yet; the
             // losing thread's wrapper is dropped and the field is re-read so all callers share one
             // instance.
-            global::System.Threading.Interlocked.CompareExchange(ref this._lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), inner), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), inner), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -76,7 +76,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Holds the object as plain IUnknown; the typed interfaces are queried later, on first
             // use.
-            _inner = objRef.As(global::WinRT.Interop.IUnknownVftbl.IID);
+            _inner = objRef.As(global::WinRT.Interop.IID.IID_IUnknown);
         }
         public static bool operator ==(global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect x, global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect y)
         {

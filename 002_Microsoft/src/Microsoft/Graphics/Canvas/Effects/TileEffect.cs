@@ -35,7 +35,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // threads race, both build a wrapper but only the first one is kept. The method then
             // returns the field rather than its local wrapper, so every caller sees the same
             // instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -45,7 +45,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // thread's extra reference is dropped in favour of the stored one. If the native
             // object does not expose the interface, the As call fails and the field stays null, so
             // the next access tries again.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         }
         /// <summary>
@@ -57,14 +57,14 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Same first-writer-wins pattern, here for ICanvasImage. GetBounds reaches the native
             // object only through this reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
         {
             // Same pattern for IGraphicsEffect. Only the Name property uses this reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
@@ -80,7 +80,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Narrows the incoming reference to ITileEffect. If the native object lacks that
             // interface, construction fails here and no half-built wrapper escapes.
-            _inner = objRef.As(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ITileEffectMethods.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.ITileEffectMethods.IID);
         }
 
         public static bool operator ==(global::Microsoft.Graphics.Canvas.Effects.TileEffect x, global::Microsoft.Graphics.Canvas.Effects.TileEffect y)

@@ -34,7 +34,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // CompareExchange installs the new wrapper only while the field is still null. If two
             // threads race, only the first wrapper is kept. The method then returns the field, so
             // every caller gets the same instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // Asks the native object for ICanvasEffect on first use, and the first stored
             // reference wins. If the As call fails, the field stays null and the next access tries
             // again.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         }
         /// <summary>
@@ -55,14 +55,14 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Same first-writer-wins pattern, here for ICanvasImage. GetBounds reaches the native
             // object only through this reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
         {
             // Same pattern for IGraphicsEffect. Only the Name property uses this reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
             return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
@@ -77,7 +77,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Narrows the incoming reference to ITintEffect. If the native object lacks that
             // interface, construction fails here.
-            _inner = objRef.As(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ITintEffectMethods.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.ITintEffectMethods.IID);
         }
 
         public static bool operator ==(global::Microsoft.Graphics.Canvas.Effects.TintEffect x, global::Microsoft.Graphics.Canvas.Effects.TintEffect y)

@@ -42,7 +42,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // CompareExchange publishes only the first wrapper built. If two threads race, the
             // loser's wrapper is dropped and both return the stored one, so every caller shares a
             // single IDisposable view.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, ((global::System.IDisposable) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
             return _lazy_global__System_IDisposable;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;

@@ -54,7 +54,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
                 // This queries the native object for ICanvasEffect once and caches the result. If
                 // the object does not support the interface, As throws here on first use, and the
                 // field stays null so the next access tries again.
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID), null);
                 return ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
             }
 
@@ -72,7 +72,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             {
                 // This follows the same publish-once rule as the ICanvasEffect reference. The
                 // losing thread's reference is dropped and the stored one is returned.
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID), null);
                 return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
             }
 
@@ -88,7 +88,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             {
                 // IGraphicsEffect is queried separately from the effect and image interfaces, so
                 // reading or writing Name never forces those other queries.
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
                 return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
             }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
                 // The constructor narrows the incoming reference to IStraightenEffect, so _inner
                 // always holds that interface. As throws if the object does not support it, and
                 // then no wrapper is created.
-                _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.IStraightenEffectMethods.IID));
+                _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.IStraightenEffectMethods.IID);
             }
 
             /// <summary>
@@ -305,7 +305,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             {
                 // The ICanvasEffect interface is queried once and the result is cached. A failed
                 // query throws and leaves the field null, so a later access retries.
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID), null);
                 return ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
             }
 
@@ -319,7 +319,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
             private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage()
             {
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID), null);
                 return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
             }
 
@@ -333,7 +333,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
             private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
             {
-                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID)), null);
+                System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID), null);
                 return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
             }
 
@@ -355,7 +355,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             {
                 // The constructor narrows the reference to ITableTransfer3DEffect. If the native
                 // object lacks that interface, As throws and no wrapper is built.
-                _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffectMethods.IID));
+                _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffectMethods.IID);
             }
 
             /// <summary>

@@ -118,7 +118,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Dispose calls share a single wrapper. It uses _inner when that is set and otherwise
         /// falls back to NativeObject.
         /// </summary>
-        private global::System.IDisposable Make__lazy_global__System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
+        private global::System.IDisposable Make__lazy_global__System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
         private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _lazy_global__System_IDisposable ?? Make__lazy_global__System_IDisposable();
         /// <summary>
         /// Disposal goes to the native IDisposable. It does not clear the cached interface
@@ -278,7 +278,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Built once and shared by concurrent Dispose calls. It uses _inner when set and otherwise
         /// NativeObject.
         /// </summary>
-        private global::System.IDisposable Make__lazy_global__System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
+        private global::System.IDisposable Make__lazy_global__System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject), null); return _lazy_global__System_IDisposable; }
         private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _lazy_global__System_IDisposable ?? Make__lazy_global__System_IDisposable();
         public void Dispose() => AsInternal(default).Dispose();
         /// <summary>

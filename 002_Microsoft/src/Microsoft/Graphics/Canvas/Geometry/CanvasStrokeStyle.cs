@@ -31,7 +31,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         {
             // CompareExchange keeps the first wrapper published when threads race; a losing
             // thread's new instance is dropped and every caller gets the same stored one.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Geometry_ICanvasStrokeStyle => _inner;
@@ -41,7 +41,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public CanvasStrokeStyle() : this(global::WinRT.ActivationFactory<CanvasStrokeStyle>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
-            _ = global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle FromAbi(nint thisPtr)

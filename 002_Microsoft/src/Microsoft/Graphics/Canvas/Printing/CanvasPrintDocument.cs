@@ -32,7 +32,7 @@ namespace Microsoft.Graphics.Canvas.Printing
         {
             // When threads race, one wrapper wins the exchange and the others are dropped. Dispose
             // always goes through the stored instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
 
             return _lazy_global__System_IDisposable;
 

@@ -29,7 +29,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             // CompareExchange stores the wrapper only if the field is still null, so when two
             // threads race, both get back the first stored wrapper and any extra one is dropped.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPaintAttribute FromAbi(global::System.IntPtr thisPtr)

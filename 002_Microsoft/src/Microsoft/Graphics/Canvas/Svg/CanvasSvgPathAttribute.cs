@@ -28,7 +28,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             // Only the first thread to reach this stores its wrapper; every caller returns
             // whichever wrapper won, so Dispose always acts through one shared object.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute FromAbi(global::System.IntPtr thisPtr)

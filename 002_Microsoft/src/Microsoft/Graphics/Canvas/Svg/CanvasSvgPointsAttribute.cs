@@ -28,7 +28,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             // Race-safe lazy init: the field is set only while it is null, and the stored value,
             // not the local instance, is returned.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPointsAttribute FromAbi(global::System.IntPtr thisPtr)

@@ -32,7 +32,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             // Lazy init that tolerates races: only a null field is replaced, and all callers see
             // the first wrapper stored.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement FromAbi(global::System.IntPtr thisPtr)

@@ -21,7 +21,7 @@ namespace Microsoft.Graphics.Canvas.Text
         private nint ThisPtr => (_inner ?? ((global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject)).ThisPtr;
         private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -64,6 +64,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
 
         internal CanvasFontSet(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontSet.IID);
+        internal static global::System.Guid PIID => global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontSet.IID;
         /// <summary>
         /// Equality is by native pointer, so separate wrappers of one set compare equal.
         /// </summary>

@@ -34,7 +34,7 @@ namespace Microsoft.Graphics.Canvas.Text
             // own and returns the winner's, so every caller shares one disposable.
             global::System.Threading.Interlocked.CompareExchange(
                 ref _lazy_global__System_IDisposable,
-                new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
+                (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
                 null);
             return _lazy_global__System_IDisposable;
         }
@@ -54,6 +54,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// wrapper always holds a matching reference.
         /// </summary>
         internal CanvasNumberSubstitution(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new Guid(InterfaceIds.CanvasNumberSubstitutionIid()));
+        internal static global::System.Guid PIID => new Guid(InterfaceIds.CanvasNumberSubstitutionIid());
         /// <summary>
         /// Compares native pointers, not managed references: two wrappers over the same native
         /// object are equal, and two nulls are equal because both map to zero.

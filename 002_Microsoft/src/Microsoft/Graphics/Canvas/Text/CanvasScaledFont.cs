@@ -39,6 +39,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Throws if the native object lacks the scaled-font interface.
         /// </summary>
         internal CanvasScaledFont(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new Guid(InterfaceIds.CanvasScaledFontIid()));
+        internal static global::System.Guid PIID => new Guid(InterfaceIds.CanvasScaledFontIid());
         /// <summary>
         /// Equal exactly when both sides wrap the same native pointer; two nulls compare equal
         /// through zero.

@@ -32,7 +32,7 @@ namespace Microsoft.Graphics.Canvas.Text
             // act on the same object.
             global::System.Threading.Interlocked.CompareExchange(
                 ref _lazy_global__System_IDisposable,
-                new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
+                (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
                 null);
             return _lazy_global__System_IDisposable;
         }
@@ -50,6 +50,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Throws if the native object lacks the analyzer interface.
         /// </summary>
         internal CanvasTextAnalyzer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new Guid(InterfaceIds.CanvasTextAnalyzerIid()));
+        internal static global::System.Guid PIID => new Guid(InterfaceIds.CanvasTextAnalyzerIid());
         /// <summary>
         /// Identity is native: separate wrappers over one native analyzer are equal, and null
         /// equals null.

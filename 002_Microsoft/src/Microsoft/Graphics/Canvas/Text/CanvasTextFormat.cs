@@ -28,7 +28,7 @@ namespace Microsoft.Graphics.Canvas.Text
             // First wrapper wins the race, so Dispose always uses one shared instance.
             global::System.Threading.Interlocked.CompareExchange(
                 ref _lazy_global__System_IDisposable,
-                new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
+                (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject),
                 null);
             return _lazy_global__System_IDisposable;
         }
@@ -63,6 +63,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Throws if the native object lacks the text-format interface.
         /// </summary>
         internal CanvasTextFormat(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new Guid(InterfaceIds.CanvasTextFormatIid()));
+        internal static global::System.Guid PIID => new Guid(InterfaceIds.CanvasTextFormatIid());
         /// <summary>
         /// Equal when both wrap the same native pointer; two nulls compare equal through zero.
         /// </summary>

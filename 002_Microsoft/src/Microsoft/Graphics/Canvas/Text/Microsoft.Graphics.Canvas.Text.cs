@@ -24,7 +24,7 @@ namespace Microsoft.Graphics.Canvas.Text
         {
             // CompareExchange publishes the wrapper only if none exists yet. When threads race,
             // the losing wrapper is discarded and every caller gets the same instance that won.
-            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
@@ -56,7 +56,7 @@ namespace Microsoft.Graphics.Canvas.Text
             // Runs only after _inner is set, because ThisPtr reads it. This maps the native
             // pointer back to this managed instance, so later marshalling returns the same
             // wrapper.
-            _ = global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
@@ -71,6 +71,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// used when the object arrives from native code rather than from the public constructor.
         /// </summary>
         internal CanvasTextLayout(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.IID);
+        internal static global::System.Guid PIID => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.IID;
 
         /// <summary>
         /// Equality means the same native pointer, not the same managed instance. Null counts as
@@ -119,14 +120,14 @@ namespace Microsoft.Graphics.Canvas.Text
             AsInternal(default).Dispose();
         }
 
-        public Windows.Foundation.Rect DrawBounds => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.get_DrawBounds(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout);
+        public global::Windows.Foundation.Rect DrawBounds => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.get_DrawBounds(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout);
         /// <summary>
         /// Write-only. Each assignment forwards directly to the native layout, and nothing is
         /// stored on the managed side.
         /// </summary>
-        public Microsoft.Graphics.Canvas.CanvasHorizontalAlignment HorizontalAlignment { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_HorizontalAlignment(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
-        public Microsoft.Graphics.Canvas.CanvasDrawTextOptions Options { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_Options(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
-        public Microsoft.Graphics.Canvas.CanvasVerticalAlignment VerticalAlignment { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_VerticalAlignment(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment HorizontalAlignment { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_HorizontalAlignment(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions Options { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_Options(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment VerticalAlignment { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_VerticalAlignment(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
         /// <summary>
         /// With no overridable interfaces, every query falls through to the native object.
         /// </summary>
@@ -206,6 +207,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Instances come only from native references, since there is no public constructor.
         /// </summary>
         internal CanvasTextRenderingParameters(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParametersMethods.IID);
+        internal static global::System.Guid PIID => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParametersMethods.IID;
 
         /// <summary>
         /// Compares native pointers. Two wrappers around the same native object are therefore
@@ -275,7 +277,7 @@ namespace Microsoft.Graphics.Canvas.Text
         {
             // Wraps _inner, or else the IWinRTObject native object, as an IDisposable. Only one
             // instance survives a race.
-            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;

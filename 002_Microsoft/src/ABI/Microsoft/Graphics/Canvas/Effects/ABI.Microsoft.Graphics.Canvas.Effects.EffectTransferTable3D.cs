@@ -7,6 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct EffectTransferTable3D
     {
+        internal static global::System.Guid IID => new global::System.Guid(GuidData.EffectTransferTable3DIid());
         /// <summary>
         /// Null input gives a null reference instead of a marshaler. Any non-null result must go to
         /// DisposeMarshaler to drop its native reference.

@@ -7,6 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct EmbossEffect
     {
+        internal static global::System.Guid IID => new global::System.Guid(GuidData.EmbossEffectIid());
         /// <summary>
         /// Null gives null, not a marshaler. A non-null result must later go to DisposeMarshaler.
         /// </summary>

@@ -11,6 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MorphologyEffect
     {
+        internal static global::System.Guid IID => new global::System.Guid(InterfaceIIDs.IMorphologyEffect());
         /// <summary>
         /// A null effect gives a null reference, not a marshaler, and callers must expect that.
         /// </summary>

@@ -10,6 +10,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct OpacityEffect
     {
+        internal static global::System.Guid IID => new global::System.Guid(InterfaceIIDs.IOpacityEffect());
         /// <summary>
         /// Null in gives null out, so no marshaler is created for a missing effect.
         /// </summary>

@@ -15,7 +15,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Null input gives a default (null) reference, not a marshaler around a null object.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetArithmeticCompositeEffectIid()), true) : default;
         /// <summary>
         /// This variant passes null straight through to MarshalInspectable without checking it

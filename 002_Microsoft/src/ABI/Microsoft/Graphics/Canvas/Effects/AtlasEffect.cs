@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Returns default for null, so a later GetAbi on the result gives a zero pointer.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.AtlasEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.AtlasEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.AtlasEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetAtlasEffectIid()), true) : default;
         /// <summary>
         /// No null guard here; the same interface id as CreateMarshaler is used, so both paths

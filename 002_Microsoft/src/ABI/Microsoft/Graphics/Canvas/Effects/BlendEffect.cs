@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Null gives default rather than a marshaler, so the result may be null.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.BlendEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BlendEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BlendEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetBlendEffectIid()), true) : default;
         /// <summary>
         /// This path does not check for null itself, unlike FromManaged, which checks before

@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Null yields a default reference, so check for null before use.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.BorderEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BorderEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BorderEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetBorderEffectIid()), true) : default;
         /// <summary>
         /// No null check is made before delegating to MarshalInspectable.

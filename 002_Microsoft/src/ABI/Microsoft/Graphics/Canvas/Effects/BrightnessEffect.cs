@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// A null effect returns default instead of a marshaler.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.BrightnessEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BrightnessEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.BrightnessEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetBrightnessEffectIid()), true) : default;
         /// <summary>
         /// The interface id matches CreateMarshaler; null is not checked here.

@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Null input produces a default reference, not a marshaler.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ChromaKeyEffect obj) =>
-            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ChromaKeyEffect>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(
+            !(obj is null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ChromaKeyEffect>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
                 obj, new global::System.Guid(IidStrings.GetChromaKeyEffectIid()), true) : default;
         /// <summary>
         /// Null is not filtered here, unlike CreateMarshaler and FromManaged.

@@ -5,9 +5,9 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     using global::System.Numerics;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using Windows.Graphics.Effects;
-    using Microsoft.Graphics.Canvas.Effects;
-    using WinRT.Interop;
+    using global::Windows.Graphics.Effects;
+    using global::Microsoft.Graphics.Canvas.Effects;
+    using global::WinRT.Interop;
     /// <summary>
     /// ABI-side marshaling helpers for SpotSpecularEffect, hidden from editor completion. Every
     /// conversion uses the interface ID returned by InterfaceGuids.SpotSpecularEffectIid.

@@ -5,8 +5,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     using global::System.Numerics;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using Microsoft.Graphics.Canvas.Effects;
-    using WinRT.Interop;
+    using global::Microsoft.Graphics.Canvas.Effects;
+    using global::WinRT.Interop;
     /// <summary>
     /// ABI-side marshaling helpers for StraightenEffect, hidden from editor completion. Every
     /// conversion uses the interface ID returned by InterfaceGuids.StraightenEffectIid.

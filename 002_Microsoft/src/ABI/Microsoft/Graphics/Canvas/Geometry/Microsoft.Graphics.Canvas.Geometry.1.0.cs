@@ -155,7 +155,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
     /// Holds only the interface ID for the geometry statics interface. The ID is built from raw
     /// bytes, so their order is significant and must not be rearranged.
     /// </summary>
-    internal static class ICanvasGeometryStaticsMethods
+    internal static partial class ICanvasGeometryStaticsMethods
     {
         internal static global::System.Guid IID { get; } = new global::System.Guid(new byte[]{207,51,78,217,89,205,242,70,141,244,85,6,106,171,253,86});
     }

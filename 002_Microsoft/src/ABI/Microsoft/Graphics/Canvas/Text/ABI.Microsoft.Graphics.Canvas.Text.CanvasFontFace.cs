@@ -16,6 +16,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
 #endif
     struct CanvasFontFace
     {
+        internal static Guid IID => new Guid(IidData.CanvasFontFaceIid());
         public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasFontFace obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(IidData.CanvasFontFaceIid())) : null;
         public static unsafe ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Text.CanvasFontFace obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(IidData.CanvasFontFaceIid()));
         public static unsafe IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);

@@ -8,6 +8,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CanvasFontSet
     {
+        // No file gives this IID.
+        internal static global::System.Guid IID => throw global::InterfaceIds.UnknownIid("ICanvasFontSet");
         /// <summary>
         /// A null object gives a null marshaler rather than a marshaler that wraps nothing. GetAbi
         /// and DisposeMarshaler then receive that null, and GetAbi maps it back to IntPtr.Zero.

@@ -16,6 +16,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 #endif
     struct CanvasVirtualImageSource
     {
+        public static Guid IID => new Guid(IidData.CanvasVirtualImageSourceIid());
         public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(IidData.CanvasVirtualImageSourceIid())) : null;
         public static unsafe ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(IidData.CanvasVirtualImageSourceIid()));
         public static unsafe IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
