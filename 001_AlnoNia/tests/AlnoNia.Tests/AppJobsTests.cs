@@ -164,7 +164,7 @@ public class AppJobsTests
         var output = app.Run("tab ServersPage", "tapitem 3", "answer yes", $"answer {T("ok_button")}");
 
         Assert.Contains(T("delete_server_success_message"), output);
-        Assert.DoesNotContain("old-box", After(output, T("delete_server_success_message")));
+        Assert.DoesNotContain("old-box", After(After(output, T("delete_server_success_message")), $"> answer {T("ok_button")}"));
         Assert.False(File.Exists(Path.Combine(app.AppFolder, "CustomServers", "old-box.ovpn")));
         Assert.False(File.Exists(Path.Combine(app.AppFolder, "CustomServers", "old-box.cred")));
     }

@@ -1,0 +1,16 @@
+using AlnoNia.Services;
+using Xunit;
+
+namespace AlnoNia.Tests;
+
+public class TranslationServiceTests
+{
+    [Fact]
+    public void AnUnknownKeyComesBackAsItself()
+    {
+        var texts = new TranslationService();
+
+        Assert.Equal("no_such_key", texts.Translate("no_such_key"));
+        Assert.Equal("الرئيسية", texts.Translate("home"));
+    }
+}
