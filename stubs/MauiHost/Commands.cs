@@ -1,3 +1,4 @@
+// Part of the stand-in for the MAUI platform that starts the app (see Program.cs).
 using System.Collections;
 using System.Reflection;
 using System.Text;

@@ -11,12 +11,14 @@ namespace AlnoNia.Helpers
         /// </summary>
         public static void RestartAsAdmin()
         {
-            var startInfo = new ProcessStartInfo(Environment.ProcessPath!)
-            {
-                UseShellExecute = true,
-                Verb = "runas"
-            };
-            foreach (var argument in Environment.GetCommandLineArgs().Skip(1))
+            // Windows elevates through the "runas" verb; elsewhere through sudo.
+            var startInfo = OperatingSystem.IsWindows()
+                ? new ProcessStartInfo(Environment.ProcessPath!) { UseShellExecute = true, Verb = "runas" }
+                : new ProcessStartInfo("sudo") { ArgumentList = { Environment.ProcessPath! } };
+            // Started by the dotnet host, the first argument is the program itself.
+            var arguments = Environment.GetCommandLineArgs();
+            bool byHost = Path.GetFileNameWithoutExtension(Environment.ProcessPath) == "dotnet";
+            foreach (var argument in arguments.Skip(byHost ? 0 : 1))
                 startInfo.ArgumentList.Add(argument);
             try
             {

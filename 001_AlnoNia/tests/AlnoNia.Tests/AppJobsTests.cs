@@ -153,7 +153,7 @@ public class AppJobsTests
         Assert.DoesNotContain("route 10.0.0.0", profile);
         Assert.Contains("remote 192.0.2.7 1194", profile);
         Assert.Contains("route 74.201.0.0 255.255.0.0", profile);
-        Assert.Equal(1, Regex.Matches(profile, "^pull$", RegexOptions.Multiline).Count);
+        Assert.Single(Regex.Matches(profile, "^pull$", RegexOptions.Multiline));
         Assert.Equal("me\nsecret", File.ReadAllText(Path.Combine(app.AppFolder, "CustomServers", "home-box.cred")));
     }
 
