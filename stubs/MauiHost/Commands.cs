@@ -286,7 +286,7 @@ public sealed class Commands
                 Label label => label.Text,
                 Button button => $"[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}",
                 ImageButton imageButton => $"[{name ?? "image button"}: {Source(imageButton.Source)}]{(imageButton.IsEnabled ? "" : " (disabled)")}",
-                Entry entry => $"{name}: \"{entry.Text}\" ({entry.Placeholder})",
+                Entry entry => $"{name}: \"{(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}\" ({entry.Placeholder})",
                 Editor editor => $"{name}: \"{editor.Text}\"",
                 Picker picker => $"{name}: {string.Join(" | ", (picker.ItemsSource ?? (IList)picker.Items).Cast<object>())} -> {picker.SelectedItem}",
                 CollectionView collection => DescribeItems(collection),

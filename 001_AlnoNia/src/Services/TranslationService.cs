@@ -9,10 +9,14 @@ namespace AlnoNia.Services
     {
         private readonly Dictionary<string, Dictionary<string, string>> _texts;
 
-        public string CurrentLanguage { get; private set; } = "ar";
+        public string CurrentLanguage { get; private set; }
 
+        /// <summary>
+        /// Starts in the saved language, so pages built before start-up ends show it too.
+        /// </summary>
         public TranslationService()
         {
+            CurrentLanguage = Task.Run(() => SettingsManager.GetSettingAsync("language", "ar")).GetAwaiter().GetResult();
             using var stream = typeof(TranslationService).Assembly.GetManifestResourceStream("AlnoNia.translations.json")!;
             using var reader = new StreamReader(stream);
             _texts = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(reader.ReadToEnd());

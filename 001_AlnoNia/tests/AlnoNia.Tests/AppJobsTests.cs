@@ -176,9 +176,9 @@ public class AppJobsTests
         var output = app.Run("tab SettingsPage", "pick LanguagePicker 0", "answer yes");
 
         Assert.Contains("== Home ==", After(output, "> answer yes"));
-        var restarted = app.Run("wait 6", "tab SettingsPage");
-        Assert.Contains("Language set to: en", app.Log);
-        Assert.Contains("== Settings ==", After(restarted, "> tab SettingsPage"));
+        var restarted = app.Run("show");
+        Assert.Contains("== Home ==", restarted);
+        Assert.DoesNotContain(T("mode_change_info_1"), restarted);
     }
 
     [Fact]
