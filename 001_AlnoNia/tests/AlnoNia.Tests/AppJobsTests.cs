@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using AlnoNia.Services;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,8 +10,7 @@ namespace AlnoNia.Tests;
 /// </summary>
 public class AppJobsTests
 {
-    private static readonly TranslationService Texts = new();
-    private static string T(string key) => Texts.Translate(key);
+    private static string T(string key) => AppRun.Texts.Translate(key);
 
     [Fact]
     public void StartUpWithOpenVpnOffersTheNewerVersionAndOpensItsDownload()

@@ -9,6 +9,9 @@ namespace AlnoNia.Tests;
 public sealed class AppRun : IDisposable
 {
     public static readonly string Root = FindRoot();
+
+    /// <summary>The app's texts in its default language, read with a settings folder of the tests' own.</summary>
+    public static readonly AlnoNia.Services.TranslationService Texts = CreateTexts();
     public string DataFolder { get; } = Directory.CreateTempSubdirectory("alnonia-test-").FullName;
     public string OpenVpnPath => Path.Combine(DataFolder, "OpenVPN", "bin", "openvpn");
     public string AppFolder => Path.Combine(DataFolder, "AlnoNia");
@@ -100,6 +103,12 @@ public sealed class AppRun : IDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Copy(file, target);
         }
+    }
+
+    private static AlnoNia.Services.TranslationService CreateTexts()
+    {
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateTempSubdirectory("alnonia-texts-").FullName);
+        return new AlnoNia.Services.TranslationService();
     }
 
     private static string FindRoot()

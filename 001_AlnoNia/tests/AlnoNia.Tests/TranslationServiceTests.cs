@@ -1,4 +1,3 @@
-using AlnoNia.Services;
 using Xunit;
 
 namespace AlnoNia.Tests;
@@ -8,7 +7,7 @@ public class TranslationServiceTests
     [Fact]
     public void AnUnknownKeyComesBackAsItself()
     {
-        var texts = new TranslationService();
+        var texts = AppRun.Texts;
 
         Assert.Equal("no_such_key", texts.Translate("no_such_key"));
         Assert.Equal("الرئيسية", texts.Translate("home"));
