@@ -18,11 +18,13 @@ namespace MauiHost;
 ///   wait SECONDS        let the app run on for a while
 ///   show                print the shown page again
 ///   close               close the window; the app quits once its closing handler is done
+/// Alerts are modal: while one is open, only answer, wait, show and close are taken.
 /// After each step the shown page is printed: its title and the texts of its controls.
 /// </summary>
 public sealed class Commands
 {
     private static readonly TimeSpan FindTimeout = TimeSpan.FromSeconds(90);
+    private static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(180);
     private static MainLoop Loop => Program.Loop;
 
     public void Run(TextReader input)
@@ -68,6 +70,11 @@ public sealed class Commands
     {
         var parts = line.Split(' ', 2);
         string verb = parts[0], rest = parts.Length > 1 ? parts[1].Trim() : "";
+        if (verb is "tab" or "tap" or "type" or "pick" or "select" or "tapitem" && Program.Alerts.OpenButtons is { } buttons)
+        {
+            Console.WriteLine($"[host] an alert is open: answer it first {buttons}");
+            return;
+        }
         switch (verb)
         {
             case "tab":
@@ -148,8 +155,14 @@ public sealed class Commands
     private static void Settle()
     {
         int quiet = 0;
+        var deadline = DateTime.UtcNow + SettleTimeout;
         while (quiet < 4)
         {
+            if (DateTime.UtcNow > deadline)
+            {
+                Console.WriteLine("[host] the app is still busy; the next step is taken");
+                return;
+            }
             Thread.Sleep(50);
             OnUi(Program.RefreshShownPage);
             bool busy = !Loop.IsIdle || (Loop.AsyncOperations > 0 && !Program.Alerts.IsPending);

@@ -139,36 +139,53 @@ public sealed class HostServices : IServiceProvider, IKeyedServiceProvider
         GetKeyedService(serviceType, serviceKey) ?? throw new InvalidOperationException($"No service {serviceType} for {serviceKey}");
 }
 
-/// <summary>Alerts: printed with their buttons and answered from the input.</summary>
+/// <summary>
+/// Alerts are modal: the open one is printed with its buttons and answered from the input; an alert
+/// raised while another is open waits behind it and is printed when the one before it is answered.
+/// </summary>
 public sealed class Alerts
 {
     private readonly object _lock = new();
-    private (AlertArguments Arguments, TaskCompletionSource<bool> Answer)? _pending;
+    private readonly Queue<(AlertArguments Arguments, TaskCompletionSource<bool> Answer)> _open = new();
 
-    public bool IsPending { get { lock (_lock) return _pending != null; } }
+    public bool IsPending { get { lock (_lock) return _open.Count > 0; } }
+
+    /// <summary>The buttons of the open alert, or null when none is open.</summary>
+    public string OpenButtons { get { lock (_lock) return _open.Count > 0 ? Buttons(_open.Peek().Arguments) : null; } }
 
     public Task<bool> Show(Page page, AlertArguments arguments)
     {
         var answer = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-        lock (_lock) _pending = (arguments, answer);
-        var buttons = arguments.Accept == null ? $"[{arguments.Cancel}]" : $"[{arguments.Accept}] [{arguments.Cancel}]";
-        Console.WriteLine($"ALERT: {arguments.Title}{Environment.NewLine}  {arguments.Message}{Environment.NewLine}  {buttons}");
+        lock (_lock)
+        {
+            _open.Enqueue((arguments, answer));
+            if (_open.Count == 1)
+                Print(arguments);
+        }
         return answer.Task;
     }
 
-    /// <summary>Answers with the button whose text is given, or accept (yes) / cancel (no).</summary>
+    private static string Buttons(AlertArguments arguments) =>
+        arguments.Accept == null ? $"[{arguments.Cancel}]" : $"[{arguments.Accept}] [{arguments.Cancel}]";
+
+    private static void Print(AlertArguments arguments) =>
+        Console.WriteLine($"ALERT: {arguments.Title}{Environment.NewLine}  {arguments.Message}{Environment.NewLine}  {Buttons(arguments)}");
+
+    /// <summary>Answers the open alert with the button whose text is given, or accept (yes) / cancel (no).</summary>
     public bool Answer(string button)
     {
         lock (_lock)
         {
-            if (_pending == null)
+            if (_open.Count == 0)
                 return false;
-            var (arguments, answer) = _pending.Value;
+            var (arguments, answer) = _open.Peek();
             bool accept = string.Equals(button, arguments.Accept, StringComparison.OrdinalIgnoreCase) || button is "accept" or "yes";
             bool cancel = string.Equals(button, arguments.Cancel, StringComparison.OrdinalIgnoreCase) || button is "cancel" or "no";
             if (!accept && !cancel)
                 return false;
-            _pending = null;
+            _open.Dequeue();
+            if (_open.Count > 0)
+                Print(_open.Peek().Arguments);
             answer.SetResult(accept);
             return true;
         }
