@@ -191,10 +191,6 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 _obj = global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.As(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrushFactoryMethods.IID);
             }
 
-            /// <summary>
-            /// Built once per process by the static initializer and shared by every constructor
-            /// call.
-            /// </summary>
             public unsafe global::System.IntPtr CreateWithStops(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
             {
                 global::WinRT.ObjectReferenceValue __resourceCreator = default;
@@ -213,6 +209,10 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }
 
+            /// <summary>
+            /// Built once per process by the static initializer and shared by every constructor
+            /// call.
+            /// </summary>
             private static _ICanvasLinearGradientBrushFactory _instance = new();
             internal static _ICanvasLinearGradientBrushFactory Instance => _instance;
         }

@@ -197,9 +197,6 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 _obj = global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.As(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasRadialGradientBrushFactoryMethods.IID);
             }
 
-            /// <summary>
-            /// One shared factory per process, created by the static initializer.
-            /// </summary>
             public unsafe global::System.IntPtr CreateWithStops(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
             {
                 global::WinRT.ObjectReferenceValue __resourceCreator = default;
@@ -218,6 +215,9 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }
 
+            /// <summary>
+            /// One shared factory per process, created by the static initializer.
+            /// </summary>
             private static _ICanvasRadialGradientBrushFactory _instance = new();
             internal static _ICanvasRadialGradientBrushFactory Instance => _instance;
         }

@@ -178,9 +178,6 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 _obj = global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.As(global::ABI.Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrushFactoryMethods.IID);
             }
 
-            /// <summary>
-            /// A single factory for the whole process, created by the static initializer.
-            /// </summary>
             public unsafe global::System.IntPtr Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.UI.Color color)
             {
                 global::WinRT.ObjectReferenceValue __resourceCreator = default;
@@ -198,6 +195,9 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }
 
+            /// <summary>
+            /// A single factory for the whole process, created by the static initializer.
+            /// </summary>
             private static _ICanvasSolidColorBrushFactory _instance = new();
             internal static _ICanvasSolidColorBrushFactory Instance => _instance;
         }
