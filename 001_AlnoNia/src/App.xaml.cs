@@ -252,6 +252,13 @@ namespace AlnoNia
 
         protected override Microsoft.Maui.Controls.Window CreateWindow(IActivationState? activationState)
         {
+            if (MainPage == null)
+            {
+                // The constructor failed before setting the main page (the error is logged), so
+                // this instance exits without opening a window.
+                Environment.Exit(0);
+            }
+
             var window = base.CreateWindow(activationState);
             
             // Minimum and maximum equal the size, which keeps the window fixed at 768 by 612.
@@ -329,6 +336,10 @@ namespace AlnoNia
                     catch (Exception ex)
                     {
                         LogService.LogError(ex, "Killing OpenVPN process");
+                    }
+                    finally
+                    {
+                        process.Dispose();
                     }
                 }
 
