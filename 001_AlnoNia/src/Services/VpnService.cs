@@ -95,9 +95,16 @@ namespace AlnoNia.Services
                 string tempFilePath = await SaveTempConfig(ovpnContent);
                 string authPath = await SaveAuthFile(username, password);
 
-                if (!await StartVpnConnection(tempFilePath, authPath))
+                try
                 {
-                    throw new Exception("Connection failed");
+                    if (!await StartVpnConnection(tempFilePath, authPath))
+                    {
+                        throw new Exception("Connection failed");
+                    }
+                }
+                finally
+                {
+                    File.Delete(authPath);
                 }
 
                 IsConnected = true;
@@ -647,6 +654,16 @@ namespace AlnoNia.Services
 
                 if (completedTask == timeoutTask)
                 {
+                    try
+                    {
+                        _vpnProcess.Kill();
+                    }
+                    catch (Exception)
+                    {
+                        // Process might have already terminated
+                    }
+                    _vpnProcess.Dispose();
+                    _vpnProcess = null;
                     throw new TimeoutException("VPN connection timed out");
                 }
 
