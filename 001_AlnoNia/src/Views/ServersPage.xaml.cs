@@ -88,6 +88,11 @@ namespace AlnoNia.Views
 
             if (success)
             {
+                if (selectedServer != null && selectedServer.IsCustom && selectedServer.ServerName == server.ServerName)
+                {
+                    selectedServer = null;
+                }
+
                 await DisplayAlert(
                     App.TranslationService.Translate("delete_server_success_title"),
                     App.TranslationService.Translate("delete_server_success_message"),
