@@ -272,7 +272,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // IInspectable is refused so the runtime supplies its own implementation for it.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT from TryAs means the native object supports the IID. ppv then
             // holds its pointer.
@@ -280,7 +280,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
