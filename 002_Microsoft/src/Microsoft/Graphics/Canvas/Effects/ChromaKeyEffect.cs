@@ -266,7 +266,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // IInspectable is declined so the runtime provides its own.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT means the native object supports the IID, and ppv holds the
             // interface pointer.
@@ -274,7 +274,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
