@@ -216,7 +216,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // ppv must be assigned on every path because it is an out parameter. Zero is what the
-            // Failed results hand back.
+            // NotHandled results hand back.
             ppv = default;
 
             // We don't need to do anything for this overridable interface that is mapped to factory or static types
@@ -226,14 +226,14 @@ namespace Microsoft.Graphics.Canvas.Effects
             // We don't support aggregation so we don't use custom QueryInterface by default.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // This is a fallback for something not defined on the statics, else do this for subsequent interfaces (overridable, base, etc.)
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
     }
@@ -456,7 +456,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // ppv must be assigned on every path because it is an out parameter. Zero is what the
-            // Failed results hand back.
+            // NotHandled results hand back.
             ppv = default;
 
             // We don't need to do anything for this overridable interface that is mapped to factory or static types
@@ -466,14 +466,14 @@ namespace Microsoft.Graphics.Canvas.Effects
             // We don't support aggregation so we don't use custom QueryInterface by default.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // This is a fallback for something not defined on the statics, else do this for subsequent interfaces (overridable, base, etc.)
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
     }
