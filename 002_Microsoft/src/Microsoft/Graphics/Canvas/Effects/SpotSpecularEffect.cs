@@ -217,7 +217,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // instead of this wrapper forwarding one from the native object.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT from TryAs means the native object supplied the interface,
             // and ppv then holds that pointer; any failure leaves ppv at its default.
@@ -225,7 +225,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
