@@ -63,7 +63,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Queries the native object for ICanvasImage by interface ID. Only the first
             // successful store is kept.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("09422BB4-B71D-a849-9736-98b5269a410b")), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage).GUID), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage
