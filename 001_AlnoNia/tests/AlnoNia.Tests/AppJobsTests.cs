@@ -62,6 +62,7 @@ public class AppJobsTests
         Assert.Contains("[ConnectButton: mic_off.webp]", disconnected);
         Assert.Contains("Peer Connection Initiated with [AF_INET]198.51.100.10:1194 as demo", app.Log);
         Assert.Contains("Disconnected from VPN", app.Log);
+        Assert.DoesNotContain(Directory.GetFiles(app.TempFolder, "*.tmp"), file => File.ReadAllText(file) == "demo\ndemo-pass");
     }
 
     [Fact]
@@ -159,9 +160,10 @@ public class AppJobsTests
     public void DeletingACustomServerRemovesItsFiles()
     {
         using var app = new AppRun().WithOpenVpn().WithCustomServer("old-box", "client\nremote 192.0.2.1 1194\n");
-        var output = app.Run("tab ServersPage", "tapitem 3", "answer yes", $"answer {T("ok_button")}");
+        var output = app.Run("tab ServersPage", "select 3", "tapitem 3", "answer yes", $"answer {T("ok_button")}", "tap SelectedServer");
 
         Assert.Contains(T("delete_server_success_message"), output);
+        Assert.Contains(T("no_server_selected"), After(output, "> tap SelectedServer"));
         Assert.DoesNotContain("old-box", After(After(output, T("delete_server_success_message")), $"> answer {T("ok_button")}"));
         Assert.False(File.Exists(Path.Combine(app.AppFolder, "CustomServers", "old-box.ovpn")));
         Assert.False(File.Exists(Path.Combine(app.AppFolder, "CustomServers", "old-box.cred")));

@@ -15,6 +15,7 @@ public sealed class AppRun : IDisposable
     public string DataFolder { get; } = Directory.CreateTempSubdirectory("alnonia-test-").FullName;
     public string OpenVpnPath => Path.Combine(DataFolder, "OpenVPN", "bin", "openvpn");
     public string AppFolder => Path.Combine(DataFolder, "AlnoNia");
+    public string TempFolder => Path.Combine(DataFolder, "tmp");
     public string ConfigData { get; set; } = Path.Combine(Root, "stubs", "config_host", "data");
 
     /// <summary>Puts the OpenVPN stand-in where the installer would.</summary>
@@ -58,6 +59,8 @@ public sealed class AppRun : IDisposable
             UseShellExecute = false
         };
         start.Environment["XDG_DATA_HOME"] = DataFolder;
+        Directory.CreateDirectory(TempFolder);
+        start.Environment["TMPDIR"] = TempFolder;
         start.Environment["ALNONIA_NO_BUILD"] = "1";
         start.Environment["ALNONIA_CONFIG_DATA"] = ConfigData;
         using var process = Process.Start(start);
