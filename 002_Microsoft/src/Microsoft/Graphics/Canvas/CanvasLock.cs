@@ -43,7 +43,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // The reference is narrowed to the lock's own interface here, so ThisPtr and equality
             // use that interface pointer.
-            _inner = objRef.As(new Guid(dt.aeq()));
+            _inner = objRef.As(new Guid(IidStrings.CanvasLock()));
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Microsoft.Graphics.Canvas
         /// </summary>
         internal CanvasRenderTarget(IObjectReference objRef) : base(DerivedComposed.Instance)
         {
-            _inner = objRef.As(new Guid(dt.aer()));
+            _inner = objRef.As(new Guid(IidStrings.CanvasRenderTarget()));
         }
 
         /// <summary>

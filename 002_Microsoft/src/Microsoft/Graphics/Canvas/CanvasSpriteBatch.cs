@@ -39,7 +39,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // The interface view is queried once and cached; CompareExchange keeps the first
             // result if two threads race.
-            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(dt.air())), null);
+            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.CanvasResourceCreatorWithDpi())), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi;
         }
 
@@ -48,7 +48,7 @@ namespace Microsoft.Graphics.Canvas
         private IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator()
         {
             // Same lazy, first-wins caching as the DPI view, for the device interface.
-            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(dt.ais())), null);
+            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.CanvasResourceCreator())), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator;
         }
 
@@ -63,7 +63,7 @@ namespace Microsoft.Graphics.Canvas
         internal CanvasSpriteBatch(IObjectReference objRef)
         {
             // Narrows to the sprite batch interface, whose pointer drives equality and hashing.
-            _inner = objRef.As(new Guid(dt.aes()));
+            _inner = objRef.As(new Guid(IidStrings.CanvasSpriteBatch()));
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace Microsoft.Graphics.Canvas
         private IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi()
         {
             // Queried on first use and cached; CompareExchange keeps one result when threads race.
-            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(dt.air())), null);
+            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.CanvasResourceCreatorWithDpi())), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreatorWithDpi;
         }
 
@@ -47,7 +47,7 @@ namespace Microsoft.Graphics.Canvas
         private IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator()
         {
             // Same lazy first-wins caching, for the device interface.
-            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(dt.ais())), null);
+            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.CanvasResourceCreator())), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasResourceCreator;
         }
 
@@ -63,7 +63,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // Narrowed to the swap chain interface; that pointer is what equality and hashing
             // compare.
-            _inner = objRef.As(new Guid(dt.aet()));
+            _inner = objRef.As(new Guid(IidStrings.CanvasSwapChain()));
         }
 
         /// <summary>

@@ -80,15 +80,4 @@ namespace Microsoft.Graphics.Canvas
     public interface ICanvasVirtualBitmap
     {
     }
-
-    // IID table named dt by CanvasLock, CanvasRenderTarget, CanvasSpriteBatch and CanvasSwapChain.
-    internal static partial class dt
-    {
-        internal static string aeq() => throw global::InterfaceIds.UnknownIid("ICanvasLock");
-        internal static string aer() => throw global::InterfaceIds.UnknownIid("ICanvasRenderTarget");
-        internal static string aes() => throw global::InterfaceIds.UnknownIid("ICanvasSpriteBatch");
-        internal static string aet() => throw global::InterfaceIds.UnknownIid("ICanvasSwapChain");
-        internal static string air() => global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpiMethods.IID.ToString();
-        internal static string ais() => global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorMethods.IID.ToString();
-    }
 }

@@ -41,6 +41,12 @@ internal static partial class IidStrings
 {
     internal static string CanvasSvgStrokeDashArrayAttribute() => throw InterfaceIds.UnknownIid("ICanvasSvgStrokeDashArrayAttribute");
     internal static string CanvasSvgTextElement() => throw InterfaceIds.UnknownIid("ICanvasSvgTextElement");
+    internal static string CanvasLock() => throw InterfaceIds.UnknownIid("ICanvasLock");
+    internal static string CanvasRenderTarget() => throw InterfaceIds.UnknownIid("ICanvasRenderTarget");
+    internal static string CanvasSpriteBatch() => throw InterfaceIds.UnknownIid("ICanvasSpriteBatch");
+    internal static string CanvasSwapChain() => throw InterfaceIds.UnknownIid("ICanvasSwapChain");
+    internal static string CanvasResourceCreatorWithDpi() => global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpiMethods.IID.ToString();
+    internal static string CanvasResourceCreator() => global::ABI.Microsoft.Graphics.Canvas.ICanvasResourceCreatorMethods.IID.ToString();
 }
 
 internal static partial class IidData

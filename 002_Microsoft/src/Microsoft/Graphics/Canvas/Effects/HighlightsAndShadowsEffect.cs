@@ -43,7 +43,7 @@ public sealed partial class HighlightsAndShadowsEffect : global::Microsoft.Graph
     {
         // Same publish-once pattern: the interface reference is obtained at most once per stored
         // value, and a losing racer's reference is discarded rather than replacing the winner's.
-        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(dt.aiu())), null);
+        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(IidStrings.CanvasEffect())), null);
         return ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
     }
 
@@ -54,14 +54,14 @@ public sealed partial class HighlightsAndShadowsEffect : global::Microsoft.Graph
     private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect();
     private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage()
     {
-        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(dt.ait())), null);
+        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(IidStrings.CanvasImage())), null);
         return ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
     }
 
     private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
     private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
     {
-        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(dt.aiv())), null);
+        global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(IidStrings.GraphicsEffect())), null);
         return ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
     }
 
@@ -76,7 +76,7 @@ public sealed partial class HighlightsAndShadowsEffect : global::Microsoft.Graph
     /// The constructor asks the given reference for the class's default interface; if the native
     /// object does not support it, the failure happens here, before any member can be called.
     /// </summary>
-    internal unsafe HighlightsAndShadowsEffect(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(dt.ahg()));
+    internal unsafe HighlightsAndShadowsEffect(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(IidStrings.HighlightsAndShadowsEffect()));
 
     /// <summary>
     /// Null-safe: a null side counts as a zero pointer, so two nulls are equal and null never

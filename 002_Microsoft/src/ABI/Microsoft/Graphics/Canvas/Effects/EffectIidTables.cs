@@ -21,6 +21,8 @@ internal static partial class IidStrings
     internal static string GetBorderEffectIid() => throw InterfaceIds.UnknownIid("IBorderEffect");
     internal static string GetBrightnessEffectIid() => throw InterfaceIds.UnknownIid("IBrightnessEffect");
     internal static string GetChromaKeyEffectIid() => throw InterfaceIds.UnknownIid("IChromaKeyEffect");
+    internal static string HighlightsAndShadowsEffect() => throw InterfaceIds.UnknownIid("IHighlightsAndShadowsEffect");
+    internal static string HueRotationEffect() => throw InterfaceIds.UnknownIid("IHueRotationEffect");
 }
 
 internal static partial class InterfaceIids
@@ -83,16 +85,6 @@ namespace Microsoft.Graphics.Canvas
 
 namespace Microsoft.Graphics.Canvas.Effects
 {
-    // IID table named dt by HighlightsAndShadowsEffect and HueRotationEffect.
-    internal static class dt
-    {
-        internal static string aiu() => global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.IID.ToString();
-        internal static string ait() => global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.IID.ToString();
-        internal static string aiv() => global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.IID.ToString();
-        internal static string ahg() => throw InterfaceIds.UnknownIid("IHighlightsAndShadowsEffect");
-        internal static string ahh() => throw InterfaceIds.UnknownIid("IHueRotationEffect");
-    }
-
     public sealed partial class ColorManagementEffect
     {
         internal static global::System.Guid IID => global::ABI.Microsoft.Graphics.Canvas.Effects.IColorManagementEffect.IID;
