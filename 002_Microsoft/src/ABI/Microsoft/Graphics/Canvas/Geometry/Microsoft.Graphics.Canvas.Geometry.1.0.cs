@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("e300b894-92ba-5e19-aa9a-16b66ee9a7c7"), true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("e300b894-92ba-5e19-aa9a-16b66ee9a7c7"));
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry.FromAbi(thisPtr);
         /// <summary>
         /// Detach transfers the reference to the caller, who must release it with DisposeAbi. A
@@ -53,7 +53,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("0baf831c-bfb8-574c-ad86-97e951d566d2"), true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("0baf831c-bfb8-574c-ad86-97e951d566d2"));
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry.FromAbi(thisPtr);
         /// <summary>
         /// The returned pointer owns a reference, so release it with DisposeAbi. A null input gives
@@ -81,7 +81,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("b190e266-df73-560d-9c9b-3bde77bdfe21"), true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("b190e266-df73-560d-9c9b-3bde77bdfe21"));
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh.FromAbi(thisPtr);
         /// <summary>
         /// Detach passes ownership to the caller, who must free it with DisposeAbi.
@@ -108,7 +108,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("1dd207ef-4f43-5dc9-a56f-2ae70d9d4170"), true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("1dd207ef-4f43-5dc9-a56f-2ae70d9d4170"));
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder.FromAbi(thisPtr);
         /// <summary>
         /// Detach passes ownership to the caller, who must free it with DisposeAbi. A null input
@@ -136,7 +136,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("282b09b6-2303-5ed3-8ec0-fe273cd5c6b4"), true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("282b09b6-2303-5ed3-8ec0-fe273cd5c6b4"));
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle.FromAbi(thisPtr);
         /// <summary>
         /// Detach passes ownership to the caller, who must free it with DisposeAbi.

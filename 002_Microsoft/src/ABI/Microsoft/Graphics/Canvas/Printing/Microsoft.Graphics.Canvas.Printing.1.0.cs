@@ -32,7 +32,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
         /// A null marshaler maps to IntPtr.Zero, so callers can pass the result straight to native
         /// code as a null pointer.
         /// </summary>
-        public static IntPtr GetAbi(IObjectReference value) => value is not null ? (IntPtr)MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// Detach hands ownership of the native reference to the caller. The returned pointer must

@@ -29,10 +29,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasFontSet FromAbi(nint thisPtr)
         {
-            // The cast is needed because the projected class's FromAbi is typed more loosely than
-            // CanvasFontSet. If the pointer refers to an object of another type, the cast throws
-            // instead of returning a wrong object.
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasFontSet)global::Microsoft.Graphics.Canvas.Text.CanvasFontSet.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasFontSet.FromAbi(thisPtr);
         }
         /// <summary>
         /// The pointer comes from a detached marshaler, so the caller now owns that reference and
@@ -49,8 +46,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Text.CanvasFontSet[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.GetAbiArray(box);
         /// <summary>
-        /// Each native element is converted with FromAbi above, so the type check and the cast
-        /// apply to every entry of the array.
+        /// Each native element is converted with FromAbi above.
         /// </summary>
         public static unsafe global::Microsoft.Graphics.Canvas.Text.CanvasFontSet[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.FromAbiArray(box, FromAbi);
         /// <summary>
@@ -91,8 +87,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution FromAbi(nint thisPtr)
         {
-            // The cast throws if the native object is not a CanvasNumberSubstitution.
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution)global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution.FromAbi(thisPtr);
         }
         /// <summary>
         /// The caller owns the detached reference and must release it through DisposeAbi. A null
@@ -123,7 +118,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasScaledFont FromAbi(nint thisPtr)
         {
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasScaledFont)global::Microsoft.Graphics.Canvas.Text.CanvasScaledFont.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasScaledFont.FromAbi(thisPtr);
         }
         /// <summary>
         /// The detached reference belongs to the caller until DisposeAbi releases it. A null object
@@ -162,7 +157,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer FromAbi(nint thisPtr)
         {
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer)global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer.FromAbi(thisPtr);
         }
         /// <summary>
         /// The caller takes ownership of this reference. Release it with DisposeAbi, never with
@@ -193,7 +188,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat FromAbi(nint thisPtr)
         {
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat)global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat.FromAbi(thisPtr);
         }
         /// <summary>
         /// The detached reference must be balanced by exactly one DisposeAbi call. A null object
@@ -228,7 +223,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout FromAbi(nint thisPtr)
         {
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout)global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout.FromAbi(thisPtr);
         }
         /// <summary>
         /// The caller owns the returned reference until DisposeAbi releases it. A null layout
@@ -263,8 +258,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters FromAbi(nint thisPtr)
         {
-            // The cast throws if the native object is not a CanvasTextRenderingParameters.
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters)global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters.FromAbi(thisPtr);
+            return global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters.FromAbi(thisPtr);
         }
         /// <summary>
         /// The caller owns the detached reference and must release it with DisposeAbi. A null
