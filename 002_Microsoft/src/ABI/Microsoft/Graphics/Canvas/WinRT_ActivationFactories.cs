@@ -29,7 +29,7 @@ namespace ABI.Microsoft.Graphics.Canvas
         /// for a null object. The pointer it returns is borrowed from the reference, so it is only
         /// valid while that reference has not been disposed.
         /// </summary>
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         /// <summary>
         /// The conversion is handed to the projected class's own FromAbi. Any handling of a zero
         /// pointer or of an existing wrapper belongs to that class.
@@ -40,7 +40,7 @@ namespace ABI.Microsoft.Graphics.Canvas
         /// reference on the returned pointer and must release it with DisposeAbi. A null object
         /// gives a zero pointer, and nothing needs to be released for it.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasCommandList obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasCommandList obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         /// <summary>
         /// Each element is wrapped with CreateMarshaler2, so the marshaler array keeps one
         /// reference per element until DisposeMarshalerArray is called on it.
@@ -89,12 +89,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasDevice obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasDeviceIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasDevice obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasDeviceIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasDevice FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasDevice.FromAbi(thisPtr);
         /// <summary>
         /// The caller owns the detached device reference and must release it with DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasDevice obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasDevice obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDevice>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasDevice[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDevice>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDevice>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasDevice[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDevice>.FromAbiArray(box, FromAbi);
@@ -115,13 +115,13 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasDrawingSession obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasDrawingSessionIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasDrawingSession obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasDrawingSessionIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasDrawingSession FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasDrawingSession.FromAbi(thisPtr);
         /// <summary>
         /// The detached session reference belongs to the caller. Release it with DisposeAbi after
         /// the native call.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasDrawingSession obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasDrawingSession obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasDrawingSession[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasDrawingSession[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.FromAbiArray(box, FromAbi);
@@ -143,12 +143,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasLock obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasLockIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasLock obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasLockIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasLock FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasLock.FromAbi(thisPtr);
         /// <summary>
         /// The caller owns the detached lock reference and must release it through DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasLock obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasLock obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasLock[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasLock[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.FromAbiArray(box, FromAbi);
@@ -169,12 +169,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasRenderTarget obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasRenderTargetIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasRenderTarget obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasRenderTargetIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasRenderTarget FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasRenderTarget.FromAbi(thisPtr);
         /// <summary>
         /// The caller owns the detached render target reference. Null gives a zero pointer.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasRenderTarget obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasRenderTarget obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasRenderTarget[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasRenderTarget[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.FromAbiArray(box, FromAbi);
@@ -196,12 +196,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasSpriteBatchIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasSpriteBatchIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasSpriteBatch FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasSpriteBatch.FromAbi(thisPtr);
         /// <summary>
         /// The caller owns the detached sprite batch reference and must release it with DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasSpriteBatch[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.FromAbiArray(box, FromAbi);
@@ -223,12 +223,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSwapChain obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.CanvasSwapChainIid()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Graphics.Canvas.CanvasSwapChain obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.CanvasSwapChainIid()), true);
-        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new nint(0);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.CanvasSwapChain FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasSwapChain.FromAbi(thisPtr);
         /// <summary>
         /// The caller owns the detached swap chain reference and must release it with DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasSwapChain obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : new nint(0);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasSwapChain obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasSwapChain[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.CanvasSwapChain[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.FromAbiArray(box, FromAbi);
