@@ -35,7 +35,7 @@ namespace Microsoft.Graphics.Canvas
         /// <summary>
         /// A zero pointer maps to a null wrapper rather than a failed marshal.
         /// </summary>
-        public static global::Microsoft.Graphics.Canvas.CanvasActiveLayer FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? (global::Microsoft.Graphics.Canvas.CanvasActiveLayer)null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(thisPtr);
+        public static global::Microsoft.Graphics.Canvas.CanvasActiveLayer FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(thisPtr);
         internal CanvasActiveLayer(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.ICanvasActiveLayerMethods.IID);

@@ -60,7 +60,7 @@ namespace Microsoft.Graphics.Canvas
         /// here.
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<global::Microsoft.Graphics.Canvas.CanvasBitmap> LoadAsync(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.Storage.Streams.IRandomAccessStream stream, float dpi) => global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmapStaticsMethods.LoadAsync(_objRef_global__Microsoft_Graphics_Canvas_ICanvasBitmapStatics, resourceCreator, stream, dpi);
-        public static global::Microsoft.Graphics.Canvas.CanvasBitmap FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? (global::Microsoft.Graphics.Canvas.CanvasBitmap)null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.FromAbi(thisPtr);
+        public static global::Microsoft.Graphics.Canvas.CanvasBitmap FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.FromAbi(thisPtr);
         /// <summary>
         /// Protected internal so derived composed types can also be built around an existing native
         /// reference.

@@ -49,7 +49,7 @@ namespace Microsoft.Graphics.Canvas
             // Must follow registration, because both rely on _inner being set.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static global::Microsoft.Graphics.Canvas.CanvasCommandList FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? (global::Microsoft.Graphics.Canvas.CanvasCommandList)null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromAbi(thisPtr);
+        public static global::Microsoft.Graphics.Canvas.CanvasCommandList FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromAbi(thisPtr);
         internal CanvasCommandList(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.ICanvasCommandListMethods.IID);

@@ -73,7 +73,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // A zero pointer maps to null rather than to a wrapper. Non-zero pointers go through
             // MarshalInspectable, which may return an existing managed wrapper.
-            if (thisPtr == global::System.IntPtr.Zero) return null; return (global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.FromAbi(thisPtr);
+            if (thisPtr == global::System.IntPtr.Zero) return null; return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.FromAbi(thisPtr);
         }
 
         internal CanvasVirtualBitmap(global::WinRT.IObjectReference objRef)
@@ -249,7 +249,7 @@ namespace Microsoft.Graphics.Canvas.UI
         public static global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer maps to null. Non-zero pointers go through MarshalInspectable.
-            if (thisPtr == global::System.IntPtr.Zero) return null; return (global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>.FromAbi(thisPtr);
+            if (thisPtr == global::System.IntPtr.Zero) return null; return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>.FromAbi(thisPtr);
         }
 
         internal CanvasCreateResourcesEventArgs(global::WinRT.IObjectReference objRef)
@@ -434,7 +434,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public static new global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer maps to null. Non-zero pointers go through MarshalInspectable.
-            if (thisPtr == global::System.IntPtr.Zero) return null; return (global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl>.FromAbi(thisPtr);
+            if (thisPtr == global::System.IntPtr.Zero) return null; return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl>.FromAbi(thisPtr);
         }
 
 #pragma warning disable CA2255
@@ -586,7 +586,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public static global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer maps to null. Non-zero pointers go through MarshalInspectable.
-            if (thisPtr == global::System.IntPtr.Zero) return null; return (global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>.FromAbi(thisPtr);
+            if (thisPtr == global::System.IntPtr.Zero) return null; return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>.FromAbi(thisPtr);
         }
 
         internal CanvasDrawEventArgs(global::WinRT.IObjectReference objRef)

@@ -57,7 +57,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             // Goes through the shared marshaler, so an already-registered native object yields its
             // existing wrapper instead of a new one.
-            return (global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             // The shared marshaler reuses a registered wrapper when one exists, so a native brush
             // gets a single managed face.
-            return (global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.FromAbi(thisPtr);
         }
 
         /// <summary>

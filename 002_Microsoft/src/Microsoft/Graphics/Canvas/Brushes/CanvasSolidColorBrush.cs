@@ -55,7 +55,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             // Reuses an existing registered wrapper where one exists, instead of creating a second
             // managed object.
-            return (global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace Microsoft.Graphics.Canvas.Effects
                 return default;
             }
 
-            return (global::Microsoft.Graphics.Canvas.Effects.OpacityMetadataEffect)global::WinRT.MarshalInspectable<OpacityMetadataEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<OpacityMetadataEffect>.FromAbi(thisPtr);
         }
 
         /// <summary>

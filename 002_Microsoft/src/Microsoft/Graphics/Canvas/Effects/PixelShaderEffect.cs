@@ -97,7 +97,7 @@ namespace Microsoft.Graphics.Canvas.Effects
                 return default;
             }
 
-            return (global::Microsoft.Graphics.Canvas.Effects.PixelShaderEffect)global::WinRT.MarshalInspectable<PixelShaderEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<PixelShaderEffect>.FromAbi(thisPtr);
         }
 
         /// <summary>

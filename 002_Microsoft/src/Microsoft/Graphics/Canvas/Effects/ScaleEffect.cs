@@ -63,7 +63,7 @@ namespace Microsoft.Graphics.Canvas.Effects
                 return default;
             }
 
-            return (ScaleEffect)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Effects.ScaleEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Effects.ScaleEffect>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Narrows the given reference to this class's interface; the As call is expected to fail

@@ -70,7 +70,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect>.FromAbi(thisPtr);
         }
         internal SpotDiffuseEffect(global::WinRT.IObjectReference objRef)
         {

@@ -70,7 +70,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.FromAbi(thisPtr);
         }
         internal SpotSpecularEffect(global::WinRT.IObjectReference objRef)
         {

@@ -104,9 +104,8 @@ namespace Microsoft.Graphics.Canvas.Effects {
                 // A zero native pointer maps to a null wrapper instead of a failed marshal, so
                 // callers can pass through absent results unchanged.
                 if (thisPtr == IntPtr.Zero) return null;
-                // MarshalInspectable resolves the managed wrapper for the pointer. The cast
-                // assumes the native object really is this runtime class.
-                return (global::Microsoft.Graphics.Canvas.Effects.StraightenEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.StraightenEffect>.FromAbi(thisPtr);
+                // MarshalInspectable resolves the managed wrapper for the pointer.
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.StraightenEffect>.FromAbi(thisPtr);
             }
 
             internal StraightenEffect(global::WinRT.IObjectReference objRef)
@@ -348,7 +347,7 @@ namespace Microsoft.Graphics.Canvas.Effects {
             { 
                 // A zero pointer yields null instead of a wrapper.
                 if (thisPtr == IntPtr.Zero) return null;
-                return (global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect>.FromAbi(thisPtr);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect>.FromAbi(thisPtr);
             }
 
             internal TableTransfer3DEffect(global::WinRT.IObjectReference objRef)

@@ -41,7 +41,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an interface pointing to the default WinRT interfaces.

@@ -40,7 +40,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an interface pointing to the default WinRT interfaces.

@@ -62,7 +62,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an interface pointing to the default WinRT interfaces.

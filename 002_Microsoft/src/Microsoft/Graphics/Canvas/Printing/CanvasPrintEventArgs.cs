@@ -38,7 +38,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an interface pointing to the default WinRT interfaces.

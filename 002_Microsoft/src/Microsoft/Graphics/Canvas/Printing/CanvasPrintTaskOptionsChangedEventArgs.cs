@@ -39,7 +39,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an interface pointing to the default WinRT interfaces.

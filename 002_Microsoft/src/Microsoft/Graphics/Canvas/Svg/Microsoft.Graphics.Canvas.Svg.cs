@@ -35,7 +35,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         /// A zero pointer yields null. Otherwise the marshaller may reuse an existing wrapper for
         /// the same pointer.
         /// </summary>
-        public static Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.FromAbi(thisPtr);
+        public static Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.FromAbi(thisPtr);
 
         /// <summary>
         /// Narrows the incoming reference to the document interface. This throws if the object does
@@ -128,7 +128,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         /// Uses the fallback native object when _inner is unset, so equality still has a pointer.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        public static Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement>.FromAbi(thisPtr);
+        public static Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement>.FromAbi(thisPtr);
 
         /// <summary>
         /// Narrows to the named-element interface. An object without it cannot be wrapped.

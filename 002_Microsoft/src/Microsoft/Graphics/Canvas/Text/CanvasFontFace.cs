@@ -25,7 +25,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Reads the pointer from _inner, or from NativeObject when _inner is null, so equality and
         /// hashing use the same value.
         /// </summary>
-        private nint ThisPtr => (_inner ?? ((global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject)).ThisPtr;
+        private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             // Wraps the native object as a single-interface IDisposable; CompareExchange keeps one
@@ -44,7 +44,7 @@ namespace Microsoft.Graphics.Canvas.Text
                 return default;
             }
 
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasFontFace)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.FromAbi(thisPtr);
         }
 
         internal CanvasFontFace(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontFace.IID);

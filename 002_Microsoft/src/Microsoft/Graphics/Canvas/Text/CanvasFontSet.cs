@@ -18,7 +18,7 @@ namespace Microsoft.Graphics.Canvas.Text
         private global::WinRT.IObjectReference _inner;
         private volatile global::System.IDisposable? _lazy_global__System_IDisposable;
 
-        private nint ThisPtr => (_inner ?? ((global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject)).ThisPtr;
+        private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
@@ -60,7 +60,7 @@ namespace Microsoft.Graphics.Canvas.Text
                 return default;
             }
 
-            return (global::Microsoft.Graphics.Canvas.Text.CanvasFontSet)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontSet>.FromAbi(thisPtr);
         }
 
         internal CanvasFontSet(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontSet.IID);

@@ -64,7 +64,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// A null native pointer maps to null. Any other pointer is resolved through the
         /// marshaller, which may return an existing wrapper.
         /// </summary>
-        public static Microsoft.Graphics.Canvas.Text.CanvasTextLayout FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (Microsoft.Graphics.Canvas.Text.CanvasTextLayout)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.FromAbi(thisPtr);
+        public static Microsoft.Graphics.Canvas.Text.CanvasTextLayout FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.FromAbi(thisPtr);
 
         /// <summary>
         /// Wraps an existing reference and narrows it to the layout interface. This overload is
@@ -201,7 +201,7 @@ namespace Microsoft.Graphics.Canvas.Text
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        public static Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.FromAbi(thisPtr);
+        public static Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.FromAbi(thisPtr);
 
         /// <summary>
         /// Instances come only from native references, since there is no public constructor.
@@ -283,7 +283,7 @@ namespace Microsoft.Graphics.Canvas.Text
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        public static Microsoft.Graphics.Canvas.Text.CanvasTypography FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (Microsoft.Graphics.Canvas.Text.CanvasTypography)global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTypography>.FromAbi(thisPtr);
+        public static Microsoft.Graphics.Canvas.Text.CanvasTypography FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Graphics.Canvas.Text.CanvasTypography>.FromAbi(thisPtr);
 
         /// <summary>
         /// The typography object is narrowed to its own interface when it is wrapped.

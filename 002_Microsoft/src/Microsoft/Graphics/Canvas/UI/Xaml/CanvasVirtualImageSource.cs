@@ -65,7 +65,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
                 return default;
             }
 
-            return (global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.FromAbi(thisPtr);
         }
 
         /// <summary>
