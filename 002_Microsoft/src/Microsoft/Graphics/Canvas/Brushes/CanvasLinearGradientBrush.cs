@@ -73,7 +73,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static bool operator ==(CanvasLinearGradientBrush x, CanvasLinearGradientBrush y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(CanvasLinearGradientBrush x, CanvasLinearGradientBrush y) => !(x == y);
         public bool Equals(CanvasLinearGradientBrush other) => this == other;
-        public override bool Equals(object obj) => obj is CanvasLinearGradientBrush angle && this == angle;
+        public override bool Equals(object obj) => obj is CanvasLinearGradientBrush that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, which keeps hashing consistent with equality.
         /// </summary>

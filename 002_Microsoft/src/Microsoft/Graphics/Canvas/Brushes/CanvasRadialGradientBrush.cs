@@ -72,7 +72,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static bool operator ==(CanvasRadialGradientBrush x, CanvasRadialGradientBrush y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(CanvasRadialGradientBrush x, CanvasRadialGradientBrush y) => !(x == y);
         public bool Equals(CanvasRadialGradientBrush other) => this == other;
-        public override bool Equals(object obj) => obj is CanvasRadialGradientBrush angle && this == angle;
+        public override bool Equals(object obj) => obj is CanvasRadialGradientBrush that && this == that;
         /// <summary>
         /// Uses the pointer that equality compares, so equal brushes hash alike.
         /// </summary>

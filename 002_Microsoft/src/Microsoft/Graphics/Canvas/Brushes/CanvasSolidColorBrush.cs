@@ -71,7 +71,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static bool operator ==(CanvasSolidColorBrush x, CanvasSolidColorBrush y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(CanvasSolidColorBrush x, CanvasSolidColorBrush y) => !(x == y);
         public bool Equals(CanvasSolidColorBrush other) => this == other;
-        public override bool Equals(object obj) => obj is CanvasSolidColorBrush angle && this == angle;
+        public override bool Equals(object obj) => obj is CanvasSolidColorBrush that && this == that;
         /// <summary>
         /// Matches equality by hashing the native pointer.
         /// </summary>

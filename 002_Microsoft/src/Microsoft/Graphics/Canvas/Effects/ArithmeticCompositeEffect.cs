@@ -172,7 +172,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Dispose goes through the cached single-interface wrapper, so repeated calls reach the
         /// same native dispose path.
         /// </summary>
-        public void Dispose() => ((global::System.IDisposable)this.AsInternal(default)).Dispose();
+        public void Dispose() => AsInternal(default).Dispose();
         string global::Windows.Graphics.Effects.IGraphicsEffect.Name
         {
             get => ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.get_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect);

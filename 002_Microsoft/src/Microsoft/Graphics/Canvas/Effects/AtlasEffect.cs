@@ -176,7 +176,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// <summary>
         /// Dispose always goes through the one cached IDisposable wrapper.
         /// </summary>
-        public void Dispose() => ((global::System.IDisposable)this.AsInternal(default)).Dispose();
+        public void Dispose() => AsInternal(default).Dispose();
         string global::Windows.Graphics.Effects.IGraphicsEffect.Name
         {
             get => ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.get_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect);

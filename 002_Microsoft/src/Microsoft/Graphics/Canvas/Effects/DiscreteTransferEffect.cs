@@ -49,7 +49,7 @@ public sealed partial class DiscreteTransferEffect : ICanvasEffect, IGraphicsEff
     {
         // Queried once and cached; a racing thread may query twice, but only the first result is
         // stored and returned.
-        Interlocked.CompareExchange(ref canvasEffectObjRef, (IObjectReference)((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.ICanvasEffect())), null);
+        Interlocked.CompareExchange(ref canvasEffectObjRef, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.ICanvasEffect())), null);
         return canvasEffectObjRef;
     }
 
@@ -60,7 +60,7 @@ public sealed partial class DiscreteTransferEffect : ICanvasEffect, IGraphicsEff
 
     private IObjectReference MakeCanvasImageObjRef()
     {
-        Interlocked.CompareExchange(ref canvasImageObjRef, (IObjectReference)((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.ICanvasImage())), null);
+        Interlocked.CompareExchange(ref canvasImageObjRef, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.ICanvasImage())), null);
         return canvasImageObjRef;
     }
 
@@ -71,7 +71,7 @@ public sealed partial class DiscreteTransferEffect : ICanvasEffect, IGraphicsEff
 
     private IObjectReference MakeGraphicsEffectObjRef()
     {
-        Interlocked.CompareExchange(ref graphicsEffectObjRef, (IObjectReference)((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.IGraphicsEffect())), null);
+        Interlocked.CompareExchange(ref graphicsEffectObjRef, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(new Guid(IidStrings.IGraphicsEffect())), null);
         return graphicsEffectObjRef;
     }
 

@@ -21,7 +21,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             // Runs after registration so _inner is already set; the false flag is passed as it
             // stands to the helper's Init.
-            global::WinRT.ComWrappersHelper.Init((global::WinRT.IObjectReference)_inner, false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static GaussianBlurEffect FromAbi(global::System.IntPtr thisPtr)

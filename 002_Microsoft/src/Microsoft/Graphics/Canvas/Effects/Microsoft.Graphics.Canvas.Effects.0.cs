@@ -81,7 +81,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// <summary>
         /// Null sides become a zero pointer, so null equals null and never a live wrapper.
         /// </summary>
-        public static bool operator==(global::Microsoft.Graphics.Canvas.Effects.CropEffect x, global::Microsoft.Graphics.Canvas.Effects.CropEffect y) => (((object)x is not null) ? x.ThisPtr : default) == (((object)y is not null) ? y.ThisPtr : default);
+        public static bool operator==(global::Microsoft.Graphics.Canvas.Effects.CropEffect x, global::Microsoft.Graphics.Canvas.Effects.CropEffect y) => ((x is not null) ? x.ThisPtr : default) == ((y is not null) ? y.ThisPtr : default);
         public static bool operator!=(global::Microsoft.Graphics.Canvas.Effects.CropEffect x, global::Microsoft.Graphics.Canvas.Effects.CropEffect y) => !(x == y);
         public bool Equals(CropEffect other) => this == other;
         public override bool Equals(object obj) => obj is CropEffect that && this == that;

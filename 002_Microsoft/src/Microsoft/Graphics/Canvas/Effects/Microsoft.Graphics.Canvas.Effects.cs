@@ -86,7 +86,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Null operands compare as a zero pointer, so two nulls are equal and null never equals a
         /// live wrapper.
         /// </summary>
-        public static bool operator==(global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect x, global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect y) => (((object)x is not null) ? x.ThisPtr : default) == (((object)y is not null) ? y.ThisPtr : default);
+        public static bool operator==(global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect x, global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect y) => ((x is not null) ? x.ThisPtr : default) == ((y is not null) ? y.ThisPtr : default);
         public static bool operator!=(global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect x, global::Microsoft.Graphics.Canvas.Effects.ConvolveMatrixEffect y) => !(x == y);
         public bool Equals(ConvolveMatrixEffect other) => this == other;
         public override bool Equals(object obj) => obj is ConvolveMatrixEffect that && this == that;

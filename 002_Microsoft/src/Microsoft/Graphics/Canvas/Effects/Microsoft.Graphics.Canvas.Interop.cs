@@ -27,7 +27,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// call throws when the interface is not supported.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasEffect())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasEffect())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect();
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
@@ -36,7 +36,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// first-writer-wins rule as the other lazy references.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasImage())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasImage())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
@@ -45,7 +45,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// first-writer-wins rule.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.GraphicsEffect())), null) ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.GraphicsEffect())), null) ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         // Summary:
         //     Initializes a new instance of the Microsoft.Graphics.Canvas.Effects.ShadowEffect
         //     class.
-        public ShadowEffect() : this((WinRT.IObjectReference)global::WinRT.ActivationFactory<ShadowEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public ShadowEffect() : this(global::WinRT.ActivationFactory<ShadowEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // The chained constructor has already set _inner at this point, so ThisPtr is valid.
             // Registration ties this managed wrapper to that native pointer.
@@ -377,7 +377,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// call throws when the interface is not supported.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasEffect())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasEffect())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect();
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
@@ -386,7 +386,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// first-writer-wins rule as the other lazy references.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasImage())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.CanvasImage())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
 
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
@@ -395,7 +395,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// first-writer-wins rule.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect() =>
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.GraphicsEffect())), null) ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid(InterfaceIids.GraphicsEffect())), null) ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
 
         /// <summary>

@@ -42,17 +42,17 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         /// </summary>
         public CanvasImageSource(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi) : base(global::WinRT.DerivedComposed.Instance)
         {
-            var __params = _ICanvasImageSourceFactory.Instance.CreateWithWidthAndHeightAndDpi(resourceCreator, width, height, dpi);
+            var ptr = _ICanvasImageSourceFactory.Instance.CreateWithWidthAndHeightAndDpi(resourceCreator, width, height, dpi);
 
             // The ABI pointer from the factory is released in the finally block even when wrapping
             // it throws, so a failed wrap never holds an extra native reference.
             try
             {
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__params);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__params);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             // Registration must come after _inner is set, because ThisPtr reads _inner; if _inner
             // were still null, ThisPtr would fall back to NativeObject, which also returns _inner.
