@@ -268,7 +268,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // ppv is cleared first so every failure path returns a zero pointer.
             ppv = default;
-            bool isOverridableInterface = IsOverridableInterface(iid);
+            IsOverridableInterface(iid);
             // IInspectable is refused so the runtime supplies its own implementation for it.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {

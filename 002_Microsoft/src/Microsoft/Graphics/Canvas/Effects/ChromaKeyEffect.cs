@@ -262,7 +262,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Zeroed up front so every failure return leaves ppv at zero.
             ppv = default;
-            bool isOverridableInterface = IsOverridableInterface(iid);
+            IsOverridableInterface(iid);
             // IInspectable is declined so the runtime provides its own.
             if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {

@@ -278,7 +278,7 @@ public sealed partial class DiscreteTransferEffect : ICanvasEffect, IGraphicsEff
     {
         ppv = default;
         // The result is unused; IsOverridableInterface always returns false for this sealed class.
-        var overridable = this.IsOverridableInterface(iid);
+        this.IsOverridableInterface(iid);
         // IInspectable is left to the runtime's default handling; every other IID is answered by
         // the native object or reported unhandled.
         if (InterfaceIIDs.IInspectable_IID == iid) return CustomQueryInterfaceResult.NotHandled;

@@ -276,7 +276,7 @@ public sealed partial class DisplacementMapEffect : ICanvasEffect, IGraphicsEffe
     {
         ppv = default;
         // Unused result; IsOverridableInterface always returns false here.
-        var overridable = this.IsOverridableInterface(iid);
+        this.IsOverridableInterface(iid);
         // IInspectable is deferred to default runtime handling; other IIDs succeed only if the
         // native object supports them.
         if (InterfaceIIDs.IInspectable_IID == iid) return CustomQueryInterfaceResult.NotHandled;

@@ -23,21 +23,12 @@ namespace Microsoft.Graphics.Canvas.Effects
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
-            global::WinRT.IObjectReference inner = null;
             // Falls back to NativeObject when _inner is null; here NativeObject returns _inner, so
             // both branches yield the same reference.
-            if (_inner is null)
-            {
-                inner = ((global::WinRT.IWinRTObject)this).NativeObject;
-            }
-            else
-            {
-                inner = _inner;
-            }
             // Passing null as the comparand stores the new wrapper only if none exists yet; the
             // losing thread's wrapper is dropped and the field is re-read so all callers share one
             // instance.
-            global::System.Threading.Interlocked.CompareExchange(ref this._lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), inner), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 

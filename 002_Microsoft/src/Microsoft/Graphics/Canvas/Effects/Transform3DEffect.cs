@@ -192,7 +192,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            bool isOverridableInterface = IsOverridableInterface(in iid);
+            IsOverridableInterface(in iid);
             // IInspectable is left to the runtime's default handling instead of being answered
             // from the native object.
             if (iid == WinRT.InterfaceIIDs.IInspectable_IID) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled; }
