@@ -14,7 +14,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// derives from; it is set once, in the constructor.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
-        private volatile global::System.IDisposable ____lazy__global__System_IDisposable;
+        private volatile global::System.IDisposable _lazy_global__System_IDisposable;
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
@@ -35,13 +35,13 @@ namespace Microsoft.Graphics.Canvas.Effects
             // so _inner always holds that interface and not whatever the caller passed in.
             _inner = objRef.As(typeof(global::Microsoft.Graphics.Canvas.Effects.IExposureEffect).GUID);
         }
-        private global::System.IDisposable Make__lazy__global__System_IDisposable()
+        private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             // CompareExchange only stores the new object if the field is still null. If two
             // threads race, both return the one instance that won, and the loser's object is
             // dropped unused.
-            global::System.Threading.Interlocked.CompareExchange(ref ____lazy__global__System_IDisposable, ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
-            return ____lazy__global__System_IDisposable;
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)), null);
+            return _lazy_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()
         {
@@ -156,7 +156,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// The tag parameter is used only to select this overload. Its value is ignored.
         /// </summary>
         private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _)
-            => ____lazy__global__System_IDisposable ?? Make__lazy__global__System_IDisposable();
+            => _lazy_global__System_IDisposable ?? Make__lazy_global__System_IDisposable();
         /// <summary>
         /// Disposal goes through a separate IDisposable view of the same native object, created on
         /// first use.

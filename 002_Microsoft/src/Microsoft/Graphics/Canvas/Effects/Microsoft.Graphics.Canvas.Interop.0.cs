@@ -34,7 +34,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
-        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()
         {
             // The ICanvasEffect reference is queried only once, on first use. If several threads
             // race, only one result is kept; the loser's reference is never stored or returned.
@@ -46,11 +46,11 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Reads the cached reference first, so after the first call every ICanvasEffect member
             // skips the interface query.
-            get => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect_Make();
+            get => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect();
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
-        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage()
         {
             // The ICanvasImage reference is set up lazily in the same way; only the first stored
             // result is ever used.
@@ -60,11 +60,11 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage
         {
-            get => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage_Make();
+            get => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
-        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
         {
             // The IGraphicsEffect reference is set up lazily in the same way; it serves only the
             // Name property.
@@ -74,7 +74,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect
         {
-            get => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect_Make();
+            get => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
         }
         
         public static global::Microsoft.Graphics.Canvas.Effects.PointDiffuseEffect FromAbi(nint thisPtr)
@@ -336,7 +336,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
-        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()
         {
             // The ICanvasEffect reference is queried once; on a race, the first stored result
             // wins.
@@ -346,11 +346,11 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect
         {
-            get => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect_Make();
+            get => ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect();
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
-        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage()
         {
             // The ICanvasImage reference is set up lazily with the same first-wins rule.
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.InterfaceIIDs.IID_ICanvasImage), null);
@@ -359,11 +359,11 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_ICanvasImage
         {
-            get => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage_Make();
+            get => ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage ?? Make___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage();
         }
         
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
-        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect_Make()
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect()
         {
             // The IGraphicsEffect reference is set up lazily with the same first-wins rule; it
             // serves only Name.
@@ -373,7 +373,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         private global::WinRT.IObjectReference _objRef_global__Windows_Graphics_Effects_IGraphicsEffect
         {
-            get => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect_Make();
+            get => ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect ?? Make___objRef_global__Windows_Graphics_Effects_IGraphicsEffect();
         }
         
         public static global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect FromAbi(nint thisPtr)

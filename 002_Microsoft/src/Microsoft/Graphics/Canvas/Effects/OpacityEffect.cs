@@ -14,7 +14,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// the constructor; every other interface pointer and identity check is derived from it.
         /// </summary>
         private global::WinRT.IObjectReference _inner = null;
-        private volatile global::System.IDisposable _lazy__System_IDisposable;
+        private volatile global::System.IDisposable _lazy_global__System_IDisposable;
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
@@ -25,12 +25,12 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// the same native object share one ThisPtr value.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private global::System.IDisposable Make__lazy__System_IDisposable()
+        private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             // CompareExchange lets racing threads each build a wrapper, but only the first one
             // stored is kept and returned; the others are dropped and never used.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
-            return _lazy__System_IDisposable;
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            return _lazy_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()
         {
@@ -142,7 +142,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// <summary>
         /// The tag parameter only picks this overload by type; its value is never read.
         /// </summary>
-        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _lazy__System_IDisposable ?? Make__lazy__System_IDisposable();
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _lazy_global__System_IDisposable ?? Make__lazy_global__System_IDisposable();
         /// <summary>
         /// Dispose goes to the native IDisposable through a cached wrapper, so repeated calls reuse
         /// the same wrapper.

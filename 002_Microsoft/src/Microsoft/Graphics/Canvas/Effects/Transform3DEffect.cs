@@ -28,18 +28,18 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// the constructor; every other interface reference below is derived from it.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
-        private volatile global::System.IDisposable _global__System_IDisposable;
+        private volatile global::System.IDisposable _lazy_global__System_IDisposable;
         /// <summary>
         /// Identity is the native pointer, not the managed instance, so two wrappers over the same
         /// native effect compare equal and hash alike.
         /// </summary>
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private global::System.IDisposable Make__global__System_IDisposable()
+        private global::System.IDisposable Make__lazy_global__System_IDisposable()
         {
             // Lazy, lock-free init: if two threads race, CompareExchange keeps the first stored
             // object and the loser's is dropped, so every caller gets the same instance.
-            Interlocked.CompareExchange(ref _global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
-            return _global__System_IDisposable;
+            Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            return _lazy_global__System_IDisposable;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect()
@@ -168,7 +168,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             return global::ABI.Microsoft.Graphics.Canvas.ICanvasImageMethods.GetBounds(_objRef_global__Microsoft_Graphics_Canvas_ICanvasImage, resourceCreator, transform);
         }
-        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _global__System_IDisposable ?? Make__global__System_IDisposable();
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => _lazy_global__System_IDisposable ?? Make__lazy_global__System_IDisposable();
         public void Dispose()
         {
             // Disposal is forwarded to the native object through a cached IDisposable view, built
