@@ -30,7 +30,7 @@ namespace Microsoft.Graphics.Canvas
         global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform);
     }
 
-    // Default interfaces of the runtime classes; no file gives their IIDs or calls members on them.
+    // Default interfaces of the runtime classes; no file gives their IIDs. Their members are reached through the ABI ...Methods classes.
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public interface ICanvasDevice
     {

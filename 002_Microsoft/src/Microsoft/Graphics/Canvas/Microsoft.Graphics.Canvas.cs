@@ -497,7 +497,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs> Draw
         {
             // Get_Draw returns a pair of delegates. Item1 subscribes the handler and Item2
-            // unsubscribes it, and this is passed along as the sender the handlers receive.
+            // unsubscribes it; this keys the control's event source.
             add => global::ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControlMethods.Get_Draw(_objRef_global__Microsoft_Graphics_Canvas_UI_Xaml_ICanvasControl, this).Item1(value);
             // Removal must use the same handler instance that was added.
             remove => global::ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControlMethods.Get_Draw(_objRef_global__Microsoft_Graphics_Canvas_UI_Xaml_ICanvasControl, this).Item2(value);

@@ -47,8 +47,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public bool Equals(CanvasGradientStop other) => this == other;
         public override bool Equals(object obj) => obj is CanvasGradientStop that && this == that;
         /// <summary>
-        /// XOR of the field hashes keeps equal stops hashing alike. Note that 0.0f == -0.0f is true
-        /// in C#, yet the two may hash differently.
+        /// XOR of the field hashes keeps equal stops hashing alike.
         /// </summary>
         public override int GetHashCode() => Position.GetHashCode() ^ Color.GetHashCode();
     }

@@ -1,6 +1,6 @@
 namespace Microsoft.Graphics.Canvas.Printing
 {
-    // No file gives the IIDs of these default interfaces: no [Guid] (see ABI ...Methods.IID).
+    // No file gives the IIDs of the first four default interfaces: no [Guid] (see ABI ...Methods.IID).
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     internal interface ICanvasPreviewEventArgs
     {

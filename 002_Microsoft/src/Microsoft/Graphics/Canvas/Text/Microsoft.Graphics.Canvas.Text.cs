@@ -129,7 +129,7 @@ namespace Microsoft.Graphics.Canvas.Text
         public global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions Options { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_Options(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
         public global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment VerticalAlignment { set => global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutMethods.set_VerticalAlignment(_objRef_global__Microsoft_Graphics_Canvas_Text_ICanvasTextLayout, value); }
         /// <summary>
-        /// With no overridable interfaces, every query falls through to the native object.
+        /// With no overridable interfaces, every query except IInspectable falls through to the native object.
         /// </summary>
         private bool IsOverridableInterface(Guid iid)
         {
