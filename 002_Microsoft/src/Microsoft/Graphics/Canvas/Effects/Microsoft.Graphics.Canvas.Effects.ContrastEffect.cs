@@ -81,7 +81,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner ?? null;
+        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>

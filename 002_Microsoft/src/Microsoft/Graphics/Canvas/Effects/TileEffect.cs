@@ -180,7 +180,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 // The setter only forwards the value. Validation of the precision value, and of
                 // null, happens on the native side.
-                ; global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
+                global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
             }
         }
 
@@ -192,7 +192,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             }
             set
             {
-                ; global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_CacheOutput(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
+                global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_CacheOutput(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
             }
         }
 
@@ -236,7 +236,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 // The name is stored on the native effect. Nothing is cached here, so each get
                 // reads the native value again.
-                ; global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.set_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect, value);
+                global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.set_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect, value);
             }
         }
 

@@ -175,7 +175,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 // The setter only forwards the value. Validation of the precision value, and of
                 // null, happens on the native side.
-                ; global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
+                global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             }
             set
             {
-                ; global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_CacheOutput(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
+                global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_CacheOutput(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 // The name lives on the native effect. Each get reads it again because nothing is
                 // cached here.
-                ; global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.set_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect, value);
+                global::ABI.Windows.Graphics.Effects.IGraphicsEffectMethods.set_Name(_objRef_global__Windows_Graphics_Effects_IGraphicsEffect, value);
             }
         }
 
