@@ -322,7 +322,8 @@ namespace AlnoNia
                     await VpnService.Disconnect();
                 }
 
-                // This matches every process named "openvpn", not only those started by this app.
+                // Of the processes named "openvpn", only the one this app started is ended; another
+                // program's tunnel is left running.
                 var processes = System.Diagnostics.Process.GetProcessesByName("openvpn");
                 foreach (var process in processes)
                 {
@@ -330,6 +331,11 @@ namespace AlnoNia
                     // being ended.
                     try
                     {
+                        if (!VpnService.IsOwnProcess(process))
+                        {
+                            continue;
+                        }
+
                         process.Kill();
                         await process.WaitForExitAsync();
                     }

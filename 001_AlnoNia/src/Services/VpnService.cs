@@ -117,6 +117,9 @@ namespace AlnoNia.Services
                 return false;
             }
         }
+        /// <summary>Whether the process is the OpenVPN that this service started.</summary>
+        public bool IsOwnProcess(Process process) => _vpnProcess?.Id == process.Id;
+
         public void Dispose()
         {
             _httpClient?.Dispose();

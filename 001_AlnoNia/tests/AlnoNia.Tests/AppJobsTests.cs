@@ -232,6 +232,9 @@ public class AppJobsTests
     public void ClosingWhileConnectedDisconnectsAndEndsOpenVpn()
     {
         using var app = new AppRun().WithOpenVpn();
+        var otherOpenVpn = Path.Combine(Directory.CreateTempSubdirectory("other-openvpn-").FullName, "openvpn");
+        File.Copy("/bin/sleep", otherOpenVpn);
+        using var other = System.Diagnostics.Process.Start(otherOpenVpn, "300");
         var output = app.Run("tap ConnectButton", "close", "answer yes");
 
         Assert.Contains($"ALERT: {T("close_title")}", output);
@@ -239,6 +242,9 @@ public class AppJobsTests
         Assert.Contains("Disconnected from VPN", app.Log);
         Assert.DoesNotContain(System.Diagnostics.Process.GetProcessesByName("openvpn"),
             p => File.ReadAllText($"/proc/{p.Id}/cmdline").Contains(app.DataFolder));
+        // Another program's openvpn is left running.
+        Assert.False(other.WaitForExit(500), "another program's openvpn was ended");
+        other.Kill();
     }
 
     private static string After(string output, string marker)
